@@ -1,0 +1,49 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SyviVia
+{
+    /// <summary>
+    /// A janela principal: o menu abre os ecrãs; os ecrãs sem moldura ficam dentro do painel.
+    /// </summary>
+    public class frPrincipal : Form
+    {
+        private MenuStrip menu = new MenuStrip();
+        private Panel pnConteudo = new Panel();
+
+        public frPrincipal()
+        {
+            this.Text = "SyviVia - Gestão Comercial";
+            this.ClientSize = new Size(1200, 720);
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.pnConteudo.Dock = DockStyle.Fill;
+            this.Controls.Add(this.pnConteudo);
+            this.Controls.Add(this.menu);
+            this.MainMenuStrip = this.menu;
+            ToolStripMenuItem ficheiro = menuGrupo("Ficheiro");
+            ficheiro.DropDownItems.Add("Sair", null, (s, e) => this.Close());
+        }
+
+        private ToolStripMenuItem menuGrupo(string texto)
+        {
+            ToolStripMenuItem grupo = new ToolStripMenuItem(texto);
+            this.menu.Items.Add(grupo);
+            return grupo;
+        }
+
+        /// <summary>Põe um ecrã sem moldura dentro da janela, no lugar do anterior.</summary>
+        public void abrirTela(Form tela)
+        {
+            while (this.pnConteudo.Controls.Count > 0)
+            {
+                this.pnConteudo.Controls[0].Dispose();
+            }
+            tela.TopLevel = false;
+            tela.FormBorderStyle = FormBorderStyle.None;
+            tela.Dock = DockStyle.Fill;
+            this.pnConteudo.Controls.Add(tela);
+            tela.Show();
+        }
+    }
+}
