@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using SyviVia.frConsulta;
+using SyviVia.frPreencimento;
 
 namespace SyviVia
 {
@@ -23,6 +25,13 @@ namespace SyviVia
             this.MainMenuStrip = this.menu;
             ToolStripMenuItem ficheiro = menuGrupo("Ficheiro");
             ficheiro.DropDownItems.Add("Sair", null, (s, e) => this.Close());
+            ToolStripMenuItem consultas = menuGrupo("Consultas");
+            consultas.DropDownItems.Add("Artigos", null, (s, e) => abrirTela(new frArtigo()));
+            consultas.DropDownItems.Add("Clientes", null, (s, e) => { frEntidade.vTipo = "Cliente"; abrirTela(new frEntidade()); });
+            consultas.DropDownItems.Add("Fornecedores", null, (s, e) => { frEntidade.vTipo = "Fornecedor"; abrirTela(new frEntidade()); });
+            ToolStripMenuItem cadastros = menuGrupo("Cadastros");
+            cadastros.DropDownItems.Add("Unidade de medição", null, (s, e) => { frUnidadeDados.idSeleted = 0; new frUnidadeDados().ShowDialog(); });
+            cadastros.DropDownItems.Add("Utilizador", null, (s, e) => { frUsuarioDados.idSeleted = 0; new frUsuarioDados().ShowDialog(); });
         }
 
         private ToolStripMenuItem menuGrupo(string texto)

@@ -19,7 +19,7 @@ namespace SyviVia.Tests
         public BaseDados()
         {
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("pt-PT");
-            Raiz("DROP DATABASE IF EXISTS branenex_bd; DROP USER IF EXISTS 'branenex_v'@'%', 'branenex_v'@'localhost'");
+            Dispose();
             SQLdatabase bd = new SQLdatabase();
             bd.EXECUTA_USER_BD();
             bd.EXECUTA_BD();
@@ -57,7 +57,7 @@ namespace SyviVia.Tests
 
         public void Dispose()
         {
-            Raiz("DROP DATABASE IF EXISTS branenex_bd");
+            Raiz("DROP DATABASE IF EXISTS branenex_bd; DROP USER IF EXISTS 'branenex_v'@'%', 'branenex_v'@'localhost'");
         }
     }
 

@@ -18,8 +18,7 @@ namespace SyviVia.frConsulta
 
         void apagarItens()
         {
-            SQL.Instrucao("DELETE FROM _artigo WHERE idartigo = '" + idSelect + "'");
-            if (frSQL.SQLcomando.op == true)
+            // a linha de _stock aponta para o artigo (chave estrangeira): apaga-se primeiro
             {
                 string idStock = SQL.Dados("SELECT idstock FROM _stock WHERE idartigo = '" + idSelect + "' AND idempresa = '" + frSQL.SQLcomando.idEmpresa + "'");
 
@@ -33,6 +32,7 @@ namespace SyviVia.frConsulta
                 {
                     SQL.Instrucao("DELETE FROM _stock WHERE idstock = '" + idStock + "'");
                 }
+                SQL.Instrucao("DELETE FROM _artigo WHERE idartigo = '" + idSelect + "'");
 
                 if (frSQL.SQLcomando.op == true)
                 {
@@ -79,7 +79,7 @@ namespace SyviVia.frConsulta
 
                 if (cmbFiltro.Text == cmbFiltro.Items[0].ToString())
                 {
-                    dtItens.DataSource = SQL.Tabelas("SELECT a.idartigo AS 'CODIGO', a.descricao AS 'DESCRICAO', a.c_descricao AS 'NOME', ar.descricao AS 'ARMAZEM', c.descricao AS 'CATEGORIA', u.codigo AS 'UNIDADE', t.descricao_detalhada AS 'TAXA', a.p_custo_s AS 'P. DE CUSTO S/IMPOSTO', a.p_custo_c AS 'P. DE CUSTO C/IMPOSTO', a.p_venda1_s AS 'P. DE VENDA S/IMPOSTO', a.p_venda1_c AS 'P. DE VENDA C/IMPOSTO', a.stock AS 'STOCK', a.barra AS 'COD. BARRA', a.validade AS 'DATA DE VALIDADE', s.descricao AS 'ESTADO' FROM _artigo a INNER JOIN _status s ON a.idstatus = s.idstatus INNER JOIN _categoria c ON a.idcategoria = c.idcategoria INNER JOIN _unidade u ON a.idunidade = u.idunidade INNER JOIN _taxa t ON a.idtaxa = t.idtaxa INNER JOIN _armazem ar ON a.idarmazem = ar.idarmazem WHERE a.idempresa = '" + frSQL.SQLcomando.idEmpresa + "' AND (a.idartigo = '" + filtro + "' OR a.descricao LIKE '%" + filtro + "%' OR a.c_descricao LIKE '%" + filtro + "%' OR c.descricao LIKE '%" + filtro + "%' OR u.sigla LIKE '%" + filtro + "%' OR t.descricao_detalhada LIKE '%" + filtro + "%' OR s.descricao LIKE '%" + filtro + "%')");
+                    dtItens.DataSource = SQL.Tabelas("SELECT a.idartigo AS 'CODIGO', a.descricao AS 'DESCRICAO', a.c_descricao AS 'NOME', ar.descricao AS 'ARMAZEM', c.descricao AS 'CATEGORIA', u.codigo AS 'UNIDADE', t.descricao_detalhada AS 'TAXA', a.p_custo_s AS 'P. DE CUSTO S/IMPOSTO', a.p_custo_c AS 'P. DE CUSTO C/IMPOSTO', a.p_venda1_s AS 'P. DE VENDA S/IMPOSTO', a.p_venda1_c AS 'P. DE VENDA C/IMPOSTO', a.stock AS 'STOCK', a.barra AS 'COD. BARRA', a.validade AS 'DATA DE VALIDADE', s.descricao AS 'ESTADO' FROM _artigo a INNER JOIN _status s ON a.idstatus = s.idstatus INNER JOIN _categoria c ON a.idcategoria = c.idcategoria INNER JOIN _unidade u ON a.idunidade = u.idunidade INNER JOIN _taxa t ON a.idtaxa = t.idtaxa INNER JOIN _armazem ar ON a.idarmazem = ar.idarmazem WHERE a.idempresa = '" + frSQL.SQLcomando.idEmpresa + "' AND (a.idartigo = '" + filtro + "' OR a.descricao LIKE '%" + filtro + "%' OR a.c_descricao LIKE '%" + filtro + "%' OR c.descricao LIKE '%" + filtro + "%' OR u.codigo LIKE '%" + filtro + "%' OR t.descricao_detalhada LIKE '%" + filtro + "%' OR s.descricao LIKE '%" + filtro + "%')");
                 }
 
                 if (cmbFiltro.Text == cmbFiltro.Items[1].ToString())
@@ -99,7 +99,7 @@ namespace SyviVia.frConsulta
 
                 if (cmbFiltro.Text == cmbFiltro.Items[4].ToString())
                 {
-                    dtItens.DataSource = SQL.Tabelas("SELECT a.idartigo AS 'CODIGO', a.descricao AS 'DESCRICAO', a.c_descricao AS 'NOME', ar.descricao AS 'ARMAZEM', c.descricao AS 'CATEGORIA', u.codigo AS 'UNIDADE', t.descricao_detalhada AS 'TAXA', a.p_custo_s AS 'P. DE CUSTO S/IMPOSTO', a.p_custo_c AS 'P. DE CUSTO C/IMPOSTO', a.p_venda1_s AS 'P. DE VENDA S/IMPOSTO', a.p_venda1_c AS 'P. DE VENDA C/IMPOSTO', a.stock AS 'STOCK', a.barra AS 'COD. BARRA', a.validade AS 'DATA DE VALIDADE', s.descricao AS 'ESTADO' FROM _artigo a INNER JOIN _status s ON a.idstatus = s.idstatus INNER JOIN _categoria c ON a.idcategoria = c.idcategoria INNER JOIN _unidade u ON a.idunidade = u.idunidade INNER JOIN _taxa t ON a.idtaxa = t.idtaxa INNER JOIN _armazem ar ON a.idarmazem = ar.idarmazem WHERE a.idempresa = '" + frSQL.SQLcomando.idEmpresa + "' AND u.sigla LIKE '%" + filtro + "%'");
+                    dtItens.DataSource = SQL.Tabelas("SELECT a.idartigo AS 'CODIGO', a.descricao AS 'DESCRICAO', a.c_descricao AS 'NOME', ar.descricao AS 'ARMAZEM', c.descricao AS 'CATEGORIA', u.codigo AS 'UNIDADE', t.descricao_detalhada AS 'TAXA', a.p_custo_s AS 'P. DE CUSTO S/IMPOSTO', a.p_custo_c AS 'P. DE CUSTO C/IMPOSTO', a.p_venda1_s AS 'P. DE VENDA S/IMPOSTO', a.p_venda1_c AS 'P. DE VENDA C/IMPOSTO', a.stock AS 'STOCK', a.barra AS 'COD. BARRA', a.validade AS 'DATA DE VALIDADE', s.descricao AS 'ESTADO' FROM _artigo a INNER JOIN _status s ON a.idstatus = s.idstatus INNER JOIN _categoria c ON a.idcategoria = c.idcategoria INNER JOIN _unidade u ON a.idunidade = u.idunidade INNER JOIN _taxa t ON a.idtaxa = t.idtaxa INNER JOIN _armazem ar ON a.idarmazem = ar.idarmazem WHERE a.idempresa = '" + frSQL.SQLcomando.idEmpresa + "' AND u.codigo LIKE '%" + filtro + "%'");
                 }
 
                 if (cmbFiltro.Text == cmbFiltro.Items[5].ToString())

@@ -44,7 +44,7 @@ namespace SyviVia.frConsulta
             if (e.RowIndex < 0)
                 return;
 
-            frSQL.SQLcomando.varTipoEntidade = this.dtItens.Rows[e.RowIndex].Cells[2].Value.ToString();
+            frSQL.SQLcomando.varTipoEntidade = this.dtItens.Rows[e.RowIndex].Cells[1].Value.ToString();
 
             this.Close();
         }
