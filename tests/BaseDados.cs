@@ -64,3 +64,33 @@ namespace SyviVia.Tests
     [CollectionDefinition("bd")]
     public class ColecaoBD : ICollectionFixture<BaseDados> { }
 }
+
+namespace SyviVia.Tests
+{
+    /// <summary>Reaches a form's own fields and handlers, as the user's clicks do.</summary>
+    public static class Tela
+    {
+        private const System.Reflection.BindingFlags Tudo = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance;
+
+        public static T Campo<T>(object tela, string nome)
+        {
+            return (T)tela.GetType().GetField(nome, Tudo).GetValue(tela);
+        }
+
+        public static void Definir(object tela, string nome, object valor)
+        {
+            tela.GetType().GetField(nome, Tudo).SetValue(tela, valor);
+        }
+
+        /// <summary>Calls a handler or method of the form; returns the texts of the message boxes it showed.</summary>
+        public static System.Collections.Generic.List<string> Chamar(object tela, string metodo, params object[] argumentos)
+        {
+            System.Reflection.MethodInfo m = tela.GetType().GetMethod(metodo, Tudo);
+            if (argumentos.Length == 0 && m.GetParameters().Length == 2)
+            {
+                argumentos = new object[] { null, EventArgs.Empty };
+            }
+            return BaseDados.Caixas(() => m.Invoke(tela, argumentos));
+        }
+    }
+}
