@@ -3,7 +3,271 @@ namespace SyviVia {
     
     public partial class branenex_bdDataSet : global::System.Data.DataSet {
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public branenex_bdDataSet() {
+            this.BeginInit();
+            this.DataSetName = "branenex_bdDataSet";
+            this.Tables.Add(new v_invoiceDataTable());
+            this.Tables.Add(new v_paymentDataTable());
+            this.Tables.Add(new v_stockDataTable());
+            this.EndInit();
+        }
+        
+        
         public partial class v_invoiceDataTable : global::System.Data.TypedTableBase<v_invoiceRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public v_invoiceDataTable() {
+                this.TableName = "v_invoice";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event v_invoiceRowChangeEventHandler a;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event v_invoiceRowChangeEventHandler b;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event v_invoiceRowChangeEventHandler c;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event v_invoiceRowChangeEventHandler d;
+            
+            
+            private global::System.Data.DataColumn columnidinvoice;
+            
+            private global::System.Data.DataColumn columnidentificador;
+            
+            private global::System.Data.DataColumn columntipo;
+            
+            private global::System.Data.DataColumn columndocumento;
+            
+            private global::System.Data.DataColumn columncodigo;
+            
+            private global::System.Data.DataColumn columnserie;
+            
+            private global::System.Data.DataColumn columnestado;
+            
+            private global::System.Data.DataColumn columnorigem;
+            
+            private global::System.Data.DataColumn columndata_venda;
+            
+            private global::System.Data.DataColumn columnhora_venda;
+            
+            private global::System.Data.DataColumn columnPAGAMENTO;
+            
+            private global::System.Data.DataColumn columndata_vencimento;
+            
+            private global::System.Data.DataColumn columnv_referencia;
+            
+            private global::System.Data.DataColumn columnARMAZEM;
+            
+            private global::System.Data.DataColumn columnMODALIDAE;
+            
+            private global::System.Data.DataColumn columnusuario;
+            
+            private global::System.Data.DataColumn columnidcliente;
+            
+            private global::System.Data.DataColumn columnnome_cliente;
+            
+            private global::System.Data.DataColumn columnmorada_cliente;
+            
+            private global::System.Data.DataColumn columnNOMECOMERCIAL;
+            
+            private global::System.Data.DataColumn columnENTIDADENIF;
+            
+            private global::System.Data.DataColumn columnENTIDADEPOSTAL;
+            
+            private global::System.Data.DataColumn columnENTIDADEPROVINCIA;
+            
+            private global::System.Data.DataColumn columnENTIDADEMUNICIPIO;
+            
+            private global::System.Data.DataColumn columnobservacao;
+            
+            private global::System.Data.DataColumn columnmotivo;
+            
+            private global::System.Data.DataColumn columnmodo;
+            
+            private global::System.Data.DataColumn columnbruto;
+            
+            private global::System.Data.DataColumn columndesconto;
+            
+            private global::System.Data.DataColumn columndesconto_percentual;
+            
+            private global::System.Data.DataColumn columndescontoLinha;
+            
+            private global::System.Data.DataColumn columnliquido;
+            
+            private global::System.Data.DataColumn columnimposto;
+            
+            private global::System.Data.DataColumn columnretencao;
+            
+            private global::System.Data.DataColumn columnvalor_entregue;
+            
+            private global::System.Data.DataColumn columntotal_geral;
+            
+            private global::System.Data.DataColumn columntroco;
+            
+            private global::System.Data.DataColumn columnvref_identificador;
+            
+            private global::System.Data.DataColumn columnvref_tipo;
+            
+            private global::System.Data.DataColumn columnvref_codigo;
+            
+            private global::System.Data.DataColumn columnvref_serie;
+            
+            private global::System.Data.DataColumn columnmarca;
+            
+            private global::System.Data.DataColumn columnFIRMA;
+            
+            private global::System.Data.DataColumn columnNIFFIRMA;
+            
+            private global::System.Data.DataColumn columnENDERECOFIRMA;
+            
+            private global::System.Data.DataColumn columnPOSTALFIRMA;
+            
+            private global::System.Data.DataColumn columnPROVINCIAFIRMA;
+            
+            private global::System.Data.DataColumn columnMUNICIPIOFIRMA;
+            
+            private global::System.Data.DataColumn columntelefone_1;
+            
+            private global::System.Data.DataColumn columntelefone_2;
+            
+            private global::System.Data.DataColumn columnemail;
+            
+            private global::System.Data.DataColumn columnweb;
+            
+            private global::System.Data.DataColumn columnlogotipo;
+            
+            private global::System.Data.DataColumn columnbanco;
+            
+            private global::System.Data.DataColumn columnREGIME;
+            
+            private global::System.Data.DataColumn columnUNIDADE;
+            
+            private global::System.Data.DataColumn columnqtd;
+            
+            private global::System.Data.DataColumn columnvenda;
+            
+            private global::System.Data.DataColumn columncompra;
+            
+            private global::System.Data.DataColumn columnsubtotalItem;
+            
+            private global::System.Data.DataColumn columntotalII;
+            
+            private global::System.Data.DataColumn columnlucro;
+            
+            private global::System.Data.DataColumn columniref_identificador;
+            
+            private global::System.Data.DataColumn columniref_tipo;
+            
+            private global::System.Data.DataColumn columniref_codigo;
+            
+            private global::System.Data.DataColumn columniref_serie;
+            
+            private global::System.Data.DataColumn columncodproduto;
+            
+            private global::System.Data.DataColumn columnproduto;
+            
+            private global::System.Data.DataColumn columndescpercII;
+            
+            private global::System.Data.DataColumn columndescolinha;
+            
+            private global::System.Data.DataColumn columnTAXA;
+            
+            private global::System.Data.DataColumn columncodigoMT;
+            
+            private global::System.Data.DataColumn columndescricaoMT;
+            
+            private global::System.Data.DataColumn columnmatricula;
+            
+            private global::System.Data.DataColumn columncendereco;
+            
+            private global::System.Data.DataColumn columncprocinvia;
+            
+            private global::System.Data.DataColumn columncmunicipio;
+            
+            private global::System.Data.DataColumn columncdata;
+            
+            private global::System.Data.DataColumn columndendereco;
+            
+            private global::System.Data.DataColumn columndprocinvia;
+            
+            private global::System.Data.DataColumn columndmunicipio;
+            
+            private global::System.Data.DataColumn columnddata;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn codigoColumn {
+                get {
+                    return this.columncodigo;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn documentoColumn {
+                get {
+                    return this.columndocumento;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn estadoColumn {
+                get {
+                    return this.columnestado;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn identificadorColumn {
+                get {
+                    return this.columnidentificador;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idinvoiceColumn {
+                get {
+                    return this.columnidinvoice;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn origemColumn {
+                get {
+                    return this.columnorigem;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn serieColumn {
+                get {
+                    return this.columnserie;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn tipoColumn {
+                get {
+                    return this.columntipo;
+                }
+            }
+            
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -442,6 +706,437 @@ namespace SyviVia {
                 return type;
             }
         }
+            public partial class v_paymentDataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public v_paymentDataTable() {
+                this.TableName = "v_payment";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event v_paymentRowChangeEventHandler v_paymentRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event v_paymentRowChangeEventHandler v_paymentRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event v_paymentRowChangeEventHandler v_paymentRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event v_paymentRowChangeEventHandler v_paymentRowDeleted;
+            
+            
+            private global::System.Data.DataColumn columnidinvoice;
+            
+            private global::System.Data.DataColumn columnidentificador;
+            
+            private global::System.Data.DataColumn columntbstatus;
+            
+            private global::System.Data.DataColumn columntipo;
+            
+            private global::System.Data.DataColumn columndocumento;
+            
+            private global::System.Data.DataColumn columncodigo;
+            
+            private global::System.Data.DataColumn columnserie;
+            
+            private global::System.Data.DataColumn columnestado;
+            
+            private global::System.Data.DataColumn columnorigem;
+            
+            private global::System.Data.DataColumn columndata_venda;
+            
+            private global::System.Data.DataColumn columnhora_venda;
+            
+            private global::System.Data.DataColumn columndata_vencimento;
+            
+            private global::System.Data.DataColumn columndata_stock;
+            
+            private global::System.Data.DataColumn columnv_referencia;
+            
+            private global::System.Data.DataColumn columnMODALIDAE;
+            
+            private global::System.Data.DataColumn columnusuario;
+            
+            private global::System.Data.DataColumn columnidcliente;
+            
+            private global::System.Data.DataColumn columnnome_cliente;
+            
+            private global::System.Data.DataColumn columnmorada_cliente;
+            
+            private global::System.Data.DataColumn columnNOMECOMERCIAL;
+            
+            private global::System.Data.DataColumn columnENTIDADENIF;
+            
+            private global::System.Data.DataColumn columnENTIDADEPOSTAL;
+            
+            private global::System.Data.DataColumn columnENTIDADEPROVINCIA;
+            
+            private global::System.Data.DataColumn columnENTIDADEMUNICIPIO;
+            
+            private global::System.Data.DataColumn columnobservacao;
+            
+            private global::System.Data.DataColumn columnmotivo;
+            
+            private global::System.Data.DataColumn columnmodo;
+            
+            private global::System.Data.DataColumn columnbruto;
+            
+            private global::System.Data.DataColumn columndesconto;
+            
+            private global::System.Data.DataColumn columndesconto_percentual;
+            
+            private global::System.Data.DataColumn columndescontoLinha;
+            
+            private global::System.Data.DataColumn columnliquido;
+            
+            private global::System.Data.DataColumn columnimposto;
+            
+            private global::System.Data.DataColumn columnretencao;
+            
+            private global::System.Data.DataColumn columnvalor_entregue;
+            
+            private global::System.Data.DataColumn columntotal_geral;
+            
+            private global::System.Data.DataColumn columntroco;
+            
+            private global::System.Data.DataColumn columnvref_identificador;
+            
+            private global::System.Data.DataColumn columnvref_tipo;
+            
+            private global::System.Data.DataColumn columnvref_codigo;
+            
+            private global::System.Data.DataColumn columnvref_serie;
+            
+            private global::System.Data.DataColumn columnmarca;
+            
+            private global::System.Data.DataColumn columnFIRMA;
+            
+            private global::System.Data.DataColumn columnNIFFIRMA;
+            
+            private global::System.Data.DataColumn columnENDERECOFIRMA;
+            
+            private global::System.Data.DataColumn columnPOSTALFIRMA;
+            
+            private global::System.Data.DataColumn columnPROVINCIAFIRMA;
+            
+            private global::System.Data.DataColumn columnMUNICIPIOFIRMA;
+            
+            private global::System.Data.DataColumn columntelefone_1;
+            
+            private global::System.Data.DataColumn columntelefone_2;
+            
+            private global::System.Data.DataColumn columnemail;
+            
+            private global::System.Data.DataColumn columnweb;
+            
+            private global::System.Data.DataColumn columnlogotipo;
+            
+            private global::System.Data.DataColumn columnbanco;
+            
+            private global::System.Data.DataColumn columnREGIME;
+            
+            private global::System.Data.DataColumn columniteiditem_invoice;
+            
+            private global::System.Data.DataColumn columnitedocumento;
+            
+            private global::System.Data.DataColumn columnitereferencia;
+            
+            private global::System.Data.DataColumn columnitedata_emissao;
+            
+            private global::System.Data.DataColumn columnitedata_vencimento;
+            
+            private global::System.Data.DataColumn columnitedesconto;
+            
+            private global::System.Data.DataColumn columniteretencao;
+            
+            private global::System.Data.DataColumn columniteimposto;
+            
+            private global::System.Data.DataColumn columnitebruto;
+            
+        }
+        
+        public partial class v_stockDataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public v_stockDataTable() {
+                this.TableName = "v_stock";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event v_stockRowChangeEventHandler v_stockRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event v_stockRowChangeEventHandler v_stockRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event v_stockRowChangeEventHandler v_stockRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event v_stockRowChangeEventHandler v_stockRowDeleted;
+            
+            
+            private global::System.Data.DataColumn columnidstockactual;
+            
+            private global::System.Data.DataColumn columnidentificador;
+            
+            private global::System.Data.DataColumn columntipo;
+            
+            private global::System.Data.DataColumn columndocumento;
+            
+            private global::System.Data.DataColumn columncodigo;
+            
+            private global::System.Data.DataColumn columnserie;
+            
+            private global::System.Data.DataColumn columnestado;
+            
+            private global::System.Data.DataColumn columnorigem;
+            
+            private global::System.Data.DataColumn columndata_venda;
+            
+            private global::System.Data.DataColumn columnhora_venda;
+            
+            private global::System.Data.DataColumn columnarmazemid;
+            
+            private global::System.Data.DataColumn columnARMAZEMORIGEM;
+            
+            private global::System.Data.DataColumn columnidarmazem_destino;
+            
+            private global::System.Data.DataColumn columnusuario;
+            
+            private global::System.Data.DataColumn columnobservacao;
+            
+            private global::System.Data.DataColumn columnmotivo;
+            
+            private global::System.Data.DataColumn columnbruto;
+            
+            private global::System.Data.DataColumn columndesconto;
+            
+            private global::System.Data.DataColumn columndescontoLinha;
+            
+            private global::System.Data.DataColumn columnliquido;
+            
+            private global::System.Data.DataColumn columnimposto;
+            
+            private global::System.Data.DataColumn columnretencao;
+            
+            private global::System.Data.DataColumn columntotal_geral;
+            
+            private global::System.Data.DataColumn columnmarca;
+            
+            private global::System.Data.DataColumn columnFIRMA;
+            
+            private global::System.Data.DataColumn columnNIFFIRMA;
+            
+            private global::System.Data.DataColumn columnENDERECOFIRMA;
+            
+            private global::System.Data.DataColumn columnPOSTALFIRMA;
+            
+            private global::System.Data.DataColumn columnPROVINCIAFIRMA;
+            
+            private global::System.Data.DataColumn columnMUNICIPIOFIRMA;
+            
+            private global::System.Data.DataColumn columntelefone_1;
+            
+            private global::System.Data.DataColumn columntelefone_2;
+            
+            private global::System.Data.DataColumn columnemail;
+            
+            private global::System.Data.DataColumn columnweb;
+            
+            private global::System.Data.DataColumn columnlogotipo;
+            
+            private global::System.Data.DataColumn columnbanco;
+            
+            private global::System.Data.DataColumn columnREGIME;
+            
+            private global::System.Data.DataColumn columnUNIDADE;
+            
+            private global::System.Data.DataColumn columnqtd;
+            
+            private global::System.Data.DataColumn columnvenda;
+            
+            private global::System.Data.DataColumn columncompra;
+            
+            private global::System.Data.DataColumn columnsubtotalItem;
+            
+            private global::System.Data.DataColumn columntotalII;
+            
+            private global::System.Data.DataColumn columnlucro;
+            
+            private global::System.Data.DataColumn columncodproduto;
+            
+            private global::System.Data.DataColumn columnidartigoproduto;
+            
+            private global::System.Data.DataColumn columnproduto;
+            
+            private global::System.Data.DataColumn columndescpercII;
+            
+            private global::System.Data.DataColumn columndescolinha;
+            
+            private global::System.Data.DataColumn columnTAXA;
+            
+            private global::System.Data.DataColumn columnTAXADESCRICAO;
+            
+            private global::System.Data.DataColumn columncodigoMT;
+            
+            private global::System.Data.DataColumn columndescricaoMT;
+            
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void v_invoiceRowChangeEventHandler(object sender, v_invoiceRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void v_paymentRowChangeEventHandler(object sender, v_paymentRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void v_stockRowChangeEventHandler(object sender, v_stockRowChangeEvent e);
+        
+        public class v_invoiceRowChangeEvent : global::System.EventArgs {
+            
+            private v_invoiceRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public v_invoiceRowChangeEvent(v_invoiceRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public v_invoiceRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        public class v_paymentRowChangeEvent : global::System.EventArgs {
+            
+            private v_paymentRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public v_paymentRowChangeEvent(v_paymentRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public v_paymentRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        public class v_stockRowChangeEvent : global::System.EventArgs {
+            
+            private v_stockRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public v_stockRowChangeEvent(v_stockRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public v_stockRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        public partial class v_paymentRow : global::System.Data.DataRow {
+            
+            internal v_paymentRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        public partial class v_stockRow : global::System.Data.DataRow {
+            
+            internal v_stockRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
     }
 }
+
+namespace SyviVia.branenex_bdDataSetTableAdapters {
+    
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class v_invoiceTableAdapter : global::System.ComponentModel.Component {
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public bool ClearBeforeFill { get; set; }
+    }
+    
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class v_paymentTableAdapter : global::System.ComponentModel.Component {
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public bool ClearBeforeFill { get; set; }
+    }
+    
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class v_stockTableAdapter : global::System.ComponentModel.Component {
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public bool ClearBeforeFill { get; set; }
+    }
+}
+
 #pragma warning restore 1591

@@ -30,7 +30,7 @@ namespace SyviVia.Tests
 
         public static void Raiz(string sql)
         {
-            using (MySqlConnection conexao = new MySqlConnection("server=" + File.ReadAllLines(AppDomain.CurrentDomain.BaseDirectory + "config.txt").Last() + ";uid=root;pwd="))
+            using (MySqlConnection conexao = new MySqlConnection("server=" + File.ReadAllLines(AppDomain.CurrentDomain.BaseDirectory + "config.txt").Last() + ";uid=root;pwd=;Allow User Variables=true"))
             {
                 conexao.Open();
                 new MySqlCommand(sql, conexao).ExecuteNonQuery();

@@ -143,10 +143,10 @@ namespace SyviVia.frPrint
 
             // Compares this note's gross with that of the invoice it refers to. Referenced 100.00
             // and note 100.00 give 0, "Anulação"; a note of 30.00 gives 70.00, "Rectificação".
-            // This is outside the try block, so an empty or non-numeric result throws.
+            // A note that refers to no invoice counts its reference as 0.
             valor2 = Convert.ToDecimal(SQL.fMudarVirgula(SQL.Dados("SELECT bruto FROM _invoice WHERE idinvoice = '" + idvenda + "'")));
             string idinvoiceRef = SQL.Dados("SELECT ref_idinvoice FROM _invoice WHERE idinvoice = '" + idvenda + "'");
-            valor1 = Convert.ToDecimal(SQL.fMudarVirgula(SQL.Dados("SELECT bruto FROM _invoice WHERE idinvoice = '" + idinvoiceRef + "'")));
+            valor1 = Convert.ToDecimal(SQL.fMudarVirgula("0" + SQL.Dados("SELECT bruto FROM _invoice WHERE idinvoice = '" + idinvoiceRef + "'")));
             valor3 = valor1 - valor2;
 
             string anulacao;

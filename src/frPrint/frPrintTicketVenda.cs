@@ -1,4 +1,5 @@
 using SyviVia.frSQL;
+using SyviVia.frmClasses;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Data;
