@@ -29,6 +29,16 @@ namespace SyviVia
             consultas.DropDownItems.Add("Artigos", null, (s, e) => abrirTela(new frArtigo()));
             consultas.DropDownItems.Add("Clientes", null, (s, e) => { frEntidade.vTipo = "Cliente"; abrirTela(new frEntidade()); });
             consultas.DropDownItems.Add("Fornecedores", null, (s, e) => { frEntidade.vTipo = "Fornecedor"; abrirTela(new frEntidade()); });
+            ToolStripMenuItem documentos = menuGrupo("Documentos");
+            foreach (string[] nota in new string[][] { new[] { "VENDA", "Nota de Crédito" }, new[] { "VENDA", "Nota de Debito" }, new[] { "COMPRA", "V/Nota de Crédito" }, new[] { "COMPRA", "V/Nota de Debito" } })
+            {
+                documentos.DropDownItems.Add(nota[1], null, (s, e) => { frNota.vProcesso = nota[0]; frNota.vTipo = nota[1]; abrirTela(new frNota()); });
+            }
+            ToolStripMenuItem stock = menuGrupo("Stock");
+            foreach (string tipo in new string[] { "Entrada de Stock", "Saida de Stock", "Transferência de Stock" })
+            {
+                stock.DropDownItems.Add(tipo, null, (s, e) => { frStock.vTipo = tipo; abrirTela(new frStock()); });
+            }
             ToolStripMenuItem cadastros = menuGrupo("Cadastros");
             cadastros.DropDownItems.Add("Unidade de medição", null, (s, e) => { frUnidadeDados.idSeleted = 0; new frUnidadeDados().ShowDialog(); });
             cadastros.DropDownItems.Add("Utilizador", null, (s, e) => { frUsuarioDados.idSeleted = 0; new frUsuarioDados().ShowDialog(); });

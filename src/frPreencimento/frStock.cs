@@ -429,8 +429,8 @@ namespace SyviVia.frPreencimento
                         frPrintA4Stock.idvenda = Convert.ToInt32(idfact);
                         frPrintA4Stock.viafactura = "Segunda Via";
                         frModalPrint.vTipo = cmbDocumento.SelectedValue.ToString();
-                        frModalPrint frModalPrint = new frModalPrint();
-                        frModalPrint.ShowDialog();
+                        frModalPrint conM = new frModalPrint();
+                        conM.ShowDialog();
                     }
                 }
                 limparForm();
@@ -570,8 +570,8 @@ namespace SyviVia.frPreencimento
                     frPrintA4Stock.idvenda = Convert.ToInt32(varIDInvoice);
                     frPrintA4Stock.viafactura = "Segunda Via";
                     frModalPrint.vTipo = cmbDocumento.SelectedValue.ToString();
-                    frModalPrint frModalPrint = new frModalPrint();
-                    frModalPrint.ShowDialog();
+                    frModalPrint conM = new frModalPrint();
+                    conM.ShowDialog();
 
                 }
             }
@@ -699,8 +699,8 @@ namespace SyviVia.frPreencimento
             SQLcomando.idSelected = 0;
             frListProduto.varArmazem = cmbArmazem.SelectedValue.ToString();
 
-            frListProduto frListProduto = new frListProduto();
-            frListProduto.ShowDialog();
+            frListProduto conP = new frListProduto();
+            conP.ShowDialog();
 
             if (SQLcomando.idSelected != 0)
             {
@@ -754,8 +754,8 @@ namespace SyviVia.frPreencimento
             SQLcomando.idSelected = 0;
             frListProduto.varArmazem = cmbArmazem.SelectedValue.ToString();
 
-            frListProduto frListProduto = new frListProduto();
-            frListProduto.ShowDialog();
+            frListProduto conP = new frListProduto();
+            conP.ShowDialog();
 
             if (SQLcomando.idSelected != 0)
             {

@@ -37,6 +37,8 @@ namespace SyviVia.frSQL
             MySqlConnection conexao = new MySqlConnection("server=" + linhas[linhas.Length - 1] +
                 ";database=branenex_bd;uid=branenex_v;pwd=DB_USER_PASSWORD;charset=utf8");
             conexao.Open();
+            // As instruções do programa gravam '' em colunas numéricas: sem o modo estrito do servidor.
+            new MySqlCommand("SET SESSION sql_mode = ''", conexao).ExecuteNonQuery();
             return conexao;
         }
 

@@ -1,0 +1,135 @@
+using System;
+using System.IO;
+using System.Security.Cryptography;
+using System.Text;
+using System.Windows.Forms;
+using SyviVia.frPreencimento;
+using SyviVia.frSQL;
+using Xunit;
+
+namespace SyviVia.Tests
+{
+    [Collection("bd")]
+    public class DocumentosTests
+    {
+        private SQLcomando SQL = new SQLcomando();
+
+        /// <summary>A client, two stock-managed articles (14% and 0%) with 10 in stock each; returns their ids.</summary>
+        private int[] dados()
+        {
+            BaseDados.Raiz(@"USE branenex_bd;
+                INSERT INTO _unidade(codigo, descricao, idempresa) VALUES('UD', 'UNIDADE', 1);
+                SET @u = LAST_INSERT_ID();
+                INSERT INTO _artigo(referencia, descricao, c_descricao, codigo, idstatus, barra, validade, p_custo_s, p_venda1_s, p_venda2_s, p_venda3_s, p_custo_c, p_venda1_c, p_venda2_c, p_venda3_c, retencao, stock, gestao, picbarra, idcategoria, idtaxa, idunidade, idarmazem, idempresa)
+                  VALUES('D1', 'ARTIGO UM', 'UM', 'P', 1, '', '2030-01-01', 10, 100, 0, 0, 11.4, 114, 0, 0, 0, 10, '1', '', 1, 1, @u, 1, 1),
+                        ('D2', 'ARTIGO DOIS', 'DOIS', 'P', 1, '', '2030-01-01', 10, 50, 0, 0, 10, 50, 0, 0, 0, 10, '1', '', 1, 2, @u, 1, 1);
+                INSERT INTO _stock(quant, vendido, perda, idartigo, idempresa) SELECT 10, 0, 0, idartigo, 1 FROM _artigo WHERE referencia IN ('D1', 'D2') AND idartigo NOT IN (SELECT idartigo FROM _stock);
+                INSERT INTO _entidade(referencia, tipo_alterna, nome, nome_comercial, nif, endereco, postal, pais, provincia, municipio, nome_contacto, telefone_1, telefone_2, email_contacto, email_geral, web, idpagamento, idmodalidade, aviso, auto_factura, idtipo_nif, idtipo_entidade, idempresa)
+                  VALUES('1', '', 'CLIENTE DOC', '', '555', 'RUA', '', 'AO', 'Luanda', 'Luanda', '', '', '', '', '', '', 1, 1, 0, 0, 1, 1, 1);");
+            return new[] { Convert.ToInt32(SQL.Dados("SELECT MAX(identidade) FROM _entidade")),
+                Convert.ToInt32(SQL.Dados("SELECT MAX(idartigo) FROM _artigo WHERE referencia = 'D1'")), Convert.ToInt32(SQL.Dados("SELECT MAX(idartigo) FROM _artigo WHERE referencia = 'D2'")) };
+        }
+
+        private static frNota notaDeCredito(int cliente, params int[] artigos)
+        {
+            frNota.vProcesso = "VENDA";
+            frNota.vTipo = "Nota de Crédito";
+            frNota tela = new frNota();
+            tela.Show();
+            if (cliente != 0)
+            {
+                SQLcomando.idEntidade = cliente;
+                Tela.Chamar(tela, "cCarregarEntidade");
+            }
+            foreach (int artigo in artigos)
+            {
+                SQLcomando.idSelected = artigo;
+                SQLcomando.varQTD = 2;
+                Tela.Chamar(tela, "addCarrinho");
+            }
+            Tela.Campo<TextBox>(tela, "txtMotivoEmissao").Text = "DEVOLUCAO";
+            return tela;
+        }
+
+        private string stock(int artigo)
+        {
+            return SQL.Dados("SELECT stock FROM _artigo WHERE idartigo = " + artigo) + "/" + SQL.Dados("SELECT quant FROM _stock WHERE idartigo = " + artigo);
+        }
+
+        private static bool verifica(string texto, string assinatura)
+        {
+            RSACryptoServiceProvider par = new RSACryptoServiceProvider();
+            par.FromXmlString(File.ReadAllText(new SQLcomando().arChave));
+            RSACryptoServiceProvider publica = new RSACryptoServiceProvider();
+            publica.FromXmlString(par.ToXmlString(false));
+            return publica.VerifyData(Encoding.UTF8.GetBytes(texto), new SHA1CryptoServiceProvider(), Convert.FromBase64String(assinatura));
+        }
+
+        [Fact]
+        public void NotaDeCreditoGravadaAssinadaEmCadeiaMoveOStockEAnulada()
+        {
+            int[] d = dados();
+            string anterior = SQL.Dados("SELECT hash FROM _invoice WHERE idinvoice = (SELECT MAX(idinvoice) FROM _invoice WHERE tipo = 'NC' AND codigo = 'LGA.')");
+            int antes = SQL.Linhas("SELECT * FROM _invoice");
+            Tela.Chamar(notaDeCredito(d[0], d[1], d[2]), "btnGravar_Click");
+            Assert.Equal(antes + 1, SQL.Linhas("SELECT * FROM _invoice"));
+            var nc = SQL.Tabelas("SELECT * FROM _invoice WHERE idinvoice = (SELECT MAX(idinvoice) FROM _invoice)").Rows[0];
+            Assert.Equal("CLIENTE DOC", nc["nome_cliente"]);
+            Assert.Equal(2, SQL.Linhas("SELECT * FROM _itens_invoice WHERE idvenda = " + nc["idinvoice"]));
+            Assert.Equal(328m, nc["bruto"]); // 200 + 14% and 100 at 0%
+            string texto = nc["data_venda"] + ";" + nc["data_venda"] + "T" + nc["hora_venda"] + ";NC LGA." + nc["serie"] + "/" + nc["identificador"] + ";328.00" + (anterior == "" ? "" : ";" + anterior);
+            Assert.True(verifica(texto, nc["hash"].ToString()));
+            Assert.Equal("12,00/12,00", stock(d[1]));
+
+            frNota.vProcesso = "VENDA";
+            frNota.vTipo = "Nota de Crédito";
+            frNota tela = new frNota();
+            tela.Show();
+            Tela.Campo<NumericUpDown>(tela, "nIdentificador").Value = Convert.ToDecimal(nc["identificador"]);
+            Tela.Chamar(tela, "nIdentificador_KeyPress", null, new KeyPressEventArgs((char)Keys.Enter));
+            Assert.Equal(2, Tela.Campo<DataGridView>(tela, "dtCarrinho").Rows.Count);
+            Tela.Campo<TextBox>(tela, "txtMotivoAnulacao").Text = "ERRO";
+            Tela.Chamar(tela, "btnConfirmarMotivo_Click");
+            Assert.Equal("A", SQL.Dados("SELECT estado FROM _invoice WHERE idinvoice = " + nc["idinvoice"]));
+            Assert.Equal("10,00/10,00", stock(d[1]));
+        }
+
+        [Fact]
+        public void NotaSemClienteOuSemArtigoERecusadaENadaEscrito()
+        {
+            int[] d = dados();
+            int antes = SQL.Linhas("SELECT * FROM _invoice");
+            Assert.Contains("Selecione um cliente, por favor!", Tela.Chamar(notaDeCredito(0, d[1]), "btnGravar_Click"));
+            Assert.Contains("Não foi adicionado nenhum artigo para realizar a operação", Tela.Chamar(notaDeCredito(d[0]), "btnGravar_Click"));
+            Assert.Equal(antes, SQL.Linhas("SELECT * FROM _invoice"));
+        }
+    
+        private static frStock documentoDeStock(string tipo, int artigo)
+        {
+            frStock.vTipo = tipo;
+            frStock tela = new frStock();
+            tela.Show();
+            SQLcomando.idSelected = artigo;
+            SQLcomando.varQTD = 3;
+            Tela.Chamar(tela, "addCarrinho");
+            return tela;
+        }
+
+        [Fact]
+        public void EntradaDeStockAumentaOStockETransferenciaMudaOArmazem()
+        {
+            int[] d = dados();
+            Tela.Chamar(documentoDeStock("Entrada de Stock", d[1]), "btnGravar_Click");
+            Assert.Equal("13,00/13,00", stock(d[1]));
+            Assert.Equal("EDS", SQL.Dados("SELECT tipo FROM _stockactual WHERE idstockactual = (SELECT MAX(idstockactual) FROM _stockactual)"));
+
+            BaseDados.Raiz("INSERT INTO branenex_bd._armazem(descricao, alerta, negativo, idstatus, idempresa) VALUES('LOJA', 0, 0, 1, 1)");
+            frStock transferencia = documentoDeStock("Transferência de Stock", d[2]);
+            ComboBox destino = Tela.Campo<ComboBox>(transferencia, "cmbArmazemDestino");
+            Tela.Chamar(transferencia, "cArmazemDestino");
+            destino.Text = "LOJA";
+            Tela.Chamar(transferencia, "btnGravar_Click");
+            Assert.Equal("LOJA", SQL.Dados("SELECT ar.descricao FROM _artigo a INNER JOIN _armazem ar ON a.idarmazem = ar.idarmazem WHERE a.idartigo = " + d[2]));
+        }
+    }
+}
