@@ -132,6 +132,7 @@ namespace Microsoft.Reporting.WinForms
         public void RefreshReport()
         {
             pagina.Text = Encoding.UTF8.GetString(LocalReport.Render("TEXT")).Replace("\n", Environment.NewLine);
+            pagina.Select(0, 0);
             RenderingComplete?.Invoke(this, new RenderingCompleteEventArgs());
         }
 
