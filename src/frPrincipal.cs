@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
+using SyviVia.Ficheiro;
 using SyviVia.frConsulta;
 using SyviVia.frPreencimento;
 
@@ -24,6 +26,7 @@ namespace SyviVia
             this.Controls.Add(this.menu);
             this.MainMenuStrip = this.menu;
             ToolStripMenuItem ficheiro = menuGrupo("Ficheiro");
+            ficheiro.DropDownItems.Add("Exportar SAF-T (AO)", null, (s, e) => exportarSAFT());
             ficheiro.DropDownItems.Add("Sair", null, (s, e) => this.Close());
             ToolStripMenuItem consultas = menuGrupo("Consultas");
             consultas.DropDownItems.Add("Artigos", null, (s, e) => abrirTela(new frArtigo()));
@@ -49,6 +52,37 @@ namespace SyviVia
             ToolStripMenuItem grupo = new ToolStripMenuItem(texto);
             this.menu.Items.Add(grupo);
             return grupo;
+        }
+
+        /// <summary>Pede o período, vendas ou compras e a pasta, e escreve o ficheiro SAF-T (AO).</summary>
+        private void exportarSAFT()
+        {
+            Form dialogo = new Form { Text = "Exportar SAF-T (AO)", ClientSize = new Size(300, 150), FormBorderStyle = FormBorderStyle.FixedToolWindow, StartPosition = FormStartPosition.CenterParent };
+            DateTimePicker dtInicio = new DateTimePicker { Format = DateTimePickerFormat.Short, Location = new Point(100, 12), Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1) };
+            DateTimePicker dtFim = new DateTimePicker { Format = DateTimePickerFormat.Short, Location = new Point(100, 42) };
+            ComboBox cmbTipo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(100, 72) };
+            cmbTipo.Items.AddRange(new object[] { "Vendas", "Compras" });
+            cmbTipo.SelectedIndex = 0;
+            Button btnExportar = new Button { Text = "Exportar", Location = new Point(200, 110), DialogResult = DialogResult.OK };
+            dialogo.Controls.Add(new Label { Text = "Início:", Location = new Point(12, 15), AutoSize = true });
+            dialogo.Controls.Add(new Label { Text = "Fim:", Location = new Point(12, 45), AutoSize = true });
+            dialogo.Controls.Add(new Label { Text = "Documentos:", Location = new Point(12, 75), AutoSize = true });
+            dialogo.Controls.AddRange(new Control[] { dtInicio, dtFim, cmbTipo, btnExportar });
+            dialogo.AcceptButton = btnExportar;
+            FolderBrowserDialog pasta = new FolderBrowserDialog { SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) };
+            if (dialogo.ShowDialog(this) == DialogResult.OK && pasta.ShowDialog(this) == DialogResult.OK)
+            {
+                string inicio = dtInicio.Value.ToString("yyyy-MM-dd"), fim = dtFim.Value.ToString("yyyy-MM-dd");
+                if (cmbTipo.SelectedIndex == 0)
+                {
+                    new SAFTxml().xmlSAFT_VENDA(inicio, fim, pasta.SelectedPath);
+                }
+                else
+                {
+                    new SAFTxml().xmlSAFT_COMPRA(inicio, fim, pasta.SelectedPath);
+                }
+                MessageBox.Show("Ficheiro gravado em " + Path.Combine(pasta.SelectedPath, cmbTipo.SelectedIndex == 0 ? "SAFT-AO_VENDA.xml" : "SAFT-AO_COMPRA.xml"), "Confirmação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         /// <summary>Põe um ecrã sem moldura dentro da janela, no lugar do anterior.</summary>
