@@ -131,5 +131,68 @@ namespace SyviVia.Tests
             Tela.Chamar(transferencia, "btnGravar_Click");
             Assert.Equal("LOJA", SQL.Dados("SELECT ar.descricao FROM _artigo a INNER JOIN _armazem ar ON a.idarmazem = ar.idarmazem WHERE a.idartigo = " + d[2]));
         }
+    
+        [Fact]
+        public void LinhasDeUmaFacturaReferenciadaEntramNaNotaAteAoLimiteDaFactura()
+        {
+            int[] d = dados();
+            BaseDados.Raiz(@"USE branenex_bd;
+                INSERT INTO _invoice(identificador, tipo, documento, codigo, serie, estado, origem, data_venda, hora_venda, idpagamento, data_vencimento, v_referencia, idarmazem, data_stock, idmodalidade, idusuario, idcliente, nome_cliente, morada_cliente, observacao, motivo, modo, bruto, desconto, desconto_percentual, descontoLinha, liquido, imposto, retencao, valor_entregue, total_geral, troco, hash, hashControl, status, idtipo_documento, idempresa, ref_idinvoice, ref_identificador, ref_tipo, ref_codigo, ref_serie, ref_block)
+                  VALUES(50, 'FT', 'Factura', 'LGA.', 2026, 'N', 'P', '2026-12-01', '10:00:00', 1, '2026-12-01', '', 1, '2026-12-01', 1, 1, " + d[0] + @", 'CLIENTE DOC', '', '', '', '', 342, 0, 0, 0, 300, 42, 0, 0, 342, 0, 'H', '0', '', 1, 1, 0, 0, '', '', '', '');
+                INSERT INTO _itens_invoice(qtd, venda, compra, subtotal, total, lucro, descricao, descperc, desco, idtaxa, idartigo, idvenda, idreferencia_venda, ref_identificador, ref_tipo, ref_codigo, ref_serie)
+                  VALUES(3, 100, 0, 300, 342, 300, 'ARTIGO UM', 0, 0, 1, " + d[1] + @", LAST_INSERT_ID(), 0, 0, '', '', '');");
+            frNota nota = notaDeCredito(d[0]);
+            System.Collections.Generic.List<string> excesso = new System.Collections.Generic.List<string>();
+            Timer relogio = new Timer { Interval = 100 };
+            relogio.Tick += (s, e) =>
+            {
+                frReferenciaVenda referencia = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<frReferenciaVenda>(Application.OpenForms));
+                if (referencia == null) return;
+                relogio.Stop();
+                Tela.Campo<ComboBox>(referencia, "cmbDocumento").Text = "Factura";
+                Tela.Campo<NumericUpDown>(referencia, "nIdentificador").Value = 50;
+                Tela.Chamar(referencia, "cVenda");
+                Tela.Chamar(referencia, "dtItens_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+                Tela.Campo<NumericUpDown>(referencia, "nADD").Value = 4;
+                excesso.AddRange(Tela.Chamar(referencia, "btnADD_Click"));
+                Tela.Campo<NumericUpDown>(referencia, "nADD").Value = 2;
+                Tela.Chamar(referencia, "btnADD_Click");
+                Tela.Chamar(referencia, "btnConfirmar_Click");
+            };
+            relogio.Start();
+            excesso.AddRange(Tela.Chamar(nota, "linkLabel1_LinkClicked", null, null)); // the boxes are closed by whichever watcher sees them first
+            Assert.Contains("Impossível adicionar, pois não pode exceder o limite da Factura.", excesso);
+            DataGridView linhas = Tela.Campo<DataGridView>(nota, "dtCarrinho");
+            Assert.Equal(1, linhas.Rows.Count);
+            Assert.Equal(2m, linhas.Rows[0].Cells[2].Value);
+            Assert.Equal("FT", linhas.Rows[0].Cells[7].Value);
+        }
+    
+        [Fact]
+        public void ListasDeEscolhaDaoAEntidadeDoProcessoEOUtilizador()
+        {
+            int[] d = dados();
+            BaseDados.Raiz("INSERT INTO branenex_bd._entidade(referencia, tipo_alterna, nome, nome_comercial, nif, endereco, postal, pais, provincia, municipio, nome_contacto, telefone_1, telefone_2, email_contacto, email_geral, web, idpagamento, idmodalidade, aviso, auto_factura, idtipo_nif, idtipo_entidade, idempresa) " +
+                "VALUES('2', '', 'FORNECEDOR DOC', '', '444', '', '', '', '', '', '', '', '', '', '', '', 1, 1, 0, 0, 1, 2, 1)");
+            frConsulta.frListEntidade.vTipo = "VENDA";
+            frConsulta.frListEntidade clientes = new frConsulta.frListEntidade();
+            clientes.Show();
+            DataGridView grelha = Tela.Campo<DataGridView>(clientes, "dtItens");
+            Assert.DoesNotContain(System.Linq.Enumerable.Cast<DataGridViewRow>(grelha.Rows), r => r.Cells[1].Value.ToString() == "FORNECEDOR DOC");
+            int linha = System.Linq.Enumerable.First(System.Linq.Enumerable.Cast<DataGridViewRow>(grelha.Rows), r => Convert.ToInt32(r.Cells[0].Value) == d[0]).Index;
+            Tela.Chamar(clientes, "dtItens_CellDoubleClick", null, new DataGridViewCellEventArgs(0, linha));
+            Assert.Equal(d[0], SQLcomando.idEntidade);
+
+            frConsulta.frListEntidade.vTipo = "COMPRA";
+            frConsulta.frListEntidade fornecedores = new frConsulta.frListEntidade();
+            fornecedores.Show();
+            Tela.Campo<TextBox>(fornecedores, "txtFiltro").Text = "444";
+            Assert.Equal("FORNECEDOR DOC", Tela.Campo<DataGridView>(fornecedores, "dtItens").Rows[0].Cells[1].Value);
+
+            frConsulta.frListUsuario usuarios = new frConsulta.frListUsuario();
+            usuarios.Show();
+            Tela.Chamar(usuarios, "dtItens_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal(1, SQLcomando.idProcess);
+        }
     }
 }

@@ -90,18 +90,23 @@ namespace SyviVia.Tests
         }
 
         [Fact]
-        public void TicketImprimeNumImpressoCopiasNaImpressora()
+        public void TicketEscolhidoEmfrModalPrintImprimeAsCopiasPedidas()
         {
-            frPrintTicketVenda.idvenda = nota();
-            frPrintTicketVenda.viafactura = "Original";
+            frPrintA4Nota.idvenda = nota(); // as frNota hands the document on
+            frPrintA4Nota.viafactura = "Original";
+            frModalPrint.vTipo = "FT";
+            frModalPrint modal = new frModalPrint();
+            modal.Show();
+            Tela.Campo<System.Windows.Forms.ComboBox>(modal, "cmbFormato").Text = "Folha Ticket";
             int antes = pdfs();
-            frPrintTicketVenda.num_impresso = 0;
-            new frPrintTicketVenda().ImprimirSemVer();
-            frPrintTicketVenda.num_impresso = 2;
-            new frPrintTicketVenda().ImprimirSemVer();
+            Tela.Campo<System.Windows.Forms.NumericUpDown>(modal, "nCopias").Value = 0;
+            modal.imprimir();
+            Tela.Campo<System.Windows.Forms.NumericUpDown>(modal, "nCopias").Value = 2;
+            modal.imprimir();
             for (int i = 0; i < 60 && pdfs() < antes + 2; i++) Thread.Sleep(500);
             Thread.Sleep(2000);
             Assert.Equal(antes + 2, pdfs());
+            Assert.Equal(frPrintA4Nota.idvenda, frPrintTicketVenda.idvenda);
         }
     }
 }
