@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using SyviVia.Ficheiro;
 using SyviVia.frConsulta;
 using SyviVia.frPreencimento;
+using SyviVia.frSQL;
 
 namespace SyviVia
 {
@@ -45,6 +46,7 @@ namespace SyviVia
             ToolStripMenuItem cadastros = menuGrupo("Cadastros");
             cadastros.DropDownItems.Add("Unidade de medição", null, (s, e) => { frUnidadeDados.idSeleted = 0; new frUnidadeDados().ShowDialog(); });
             cadastros.DropDownItems.Add("Utilizador", null, (s, e) => { frUsuarioDados.idSeleted = 0; new frUsuarioDados().ShowDialog(); });
+            cadastros.DropDownItems.Add("O meu utilizador", null, (s, e) => { frUsuarioDados.idSeleted = SQLcomando.idLogado; new frUsuarioDados().ShowDialog(); });
         }
 
         private ToolStripMenuItem menuGrupo(string texto)

@@ -60,6 +60,8 @@ namespace SyviVia.Tests
             Assert.Contains(((DataTable)Tela.Campo<DataGridView>(lista, "dtItens").DataSource).Rows.Cast<DataRow>(), r => r["CODIGO"].ToString() == id);
 
             Tela.Definir(lista, "idSelect", Convert.ToInt32(id));
+            Tela.Chamar(lista, "mudarEstado");
+            Assert.Equal("2", SQL.Dados("SELECT idstatus FROM _artigo WHERE idartigo = " + id));
             Tela.Chamar(lista, "apagarItens");
             Assert.Equal(0, SQL.Linhas("SELECT * FROM _artigo WHERE idartigo = " + id));
             Assert.Equal(0, SQL.Linhas("SELECT * FROM _stock WHERE idartigo = " + id));
@@ -92,6 +94,15 @@ namespace SyviVia.Tests
             Tela.Chamar(tela, "btnGravar_Click");
             Assert.True(lista("Cliente", "CLIENTE UM"));
             Assert.False(lista("Fornecedor", "CLIENTE UM"));
+
+            BaseDados.Raiz("INSERT INTO branenex_bd._entidade(referencia, tipo_alterna, nome, nome_comercial, nif, endereco, postal, pais, provincia, municipio, nome_contacto, telefone_1, telefone_2, email_contacto, email_geral, web, idpagamento, idmodalidade, aviso, auto_factura, idtipo_nif, idtipo_entidade, idempresa) " +
+                "VALUES('9', '', 'OUTRO CLIENTE', '', '1', '', '', '', '', '', '', '', '', '', '', '', 1, 1, 0, 0, 1, 1, 1)");
+            frEntidade.vTipo = "Cliente";
+            frEntidade filtrada = new frEntidade();
+            Tela.Campo<ComboBox>(filtrada, "cmbFiltro").SelectedIndex = 2; // [Nome]
+            Tela.Campo<Control>(filtrada, "txtFiltro").Text = "CLIENTE UM";
+            Tela.Chamar(filtrada, "btnSearch_Click");
+            Assert.Equal(new[] { "CLIENTE UM" }, ((DataTable)Tela.Campo<DataGridView>(filtrada, "dtItens").DataSource).Rows.Cast<DataRow>().Select(r => r["NOME"].ToString()));
         }
 
         [Fact]

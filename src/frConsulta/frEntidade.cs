@@ -183,8 +183,8 @@ namespace SyviVia.frConsulta
                             "INNER JOIN _modalidade m ON a.idmodalidade = m.idmodalidade " +
                             "WHERE " +
                             "a.idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' " +
-                            "AND (a.idtipo_entidade = '1' OR a.tipo_alterna = 'Cliente' " +
-                            "AND a.identidade = '" + filtro + "' " +
+                            "AND (a.idtipo_entidade = '1' OR a.tipo_alterna = 'Cliente') AND (" +
+                            "a.identidade = '" + filtro + "' " +
                             "OR a.nome LIKE '%" + filtro + "%' " +
                             "OR a.nome_comercial LIKE '%" + filtro + "%' " +
                             "OR t.descricao LIKE '%" + filtro + "%' " +
@@ -220,8 +220,8 @@ namespace SyviVia.frConsulta
                             "INNER JOIN _modalidade m ON a.idmodalidade = m.idmodalidade " +
                             "WHERE " +
                             "a.idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' " +
-                            "AND (a.idtipo_entidade = '1' OR a.tipo_alterna = 'Cliente' " +
-                            "AND a.identidade = '" + filtro + "')");
+                            "AND (a.idtipo_entidade = '1' OR a.tipo_alterna = 'Cliente') AND (" +
+                            "a.identidade = '" + filtro + "')");
                     }
                     else if (cmbFiltro.Text == "[Nome]")
                     {
@@ -252,8 +252,8 @@ namespace SyviVia.frConsulta
                             "INNER JOIN _modalidade m ON a.idmodalidade = m.idmodalidade " +
                             "WHERE " +
                             "a.idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' " +
-                            "AND (a.idtipo_entidade = '1' OR a.tipo_alterna = 'Cliente' " +
-                            "AND a.nome LIKE '%" + filtro + "%' " +
+                            "AND (a.idtipo_entidade = '1' OR a.tipo_alterna = 'Cliente') AND (" +
+                            "a.nome LIKE '%" + filtro + "%' " +
                             "OR a.nome_comercial LIKE '%" + filtro + "%')");
                     }
                     else if (cmbFiltro.Text == "[Tipo]")
@@ -285,8 +285,8 @@ namespace SyviVia.frConsulta
                             "INNER JOIN _modalidade m ON a.idmodalidade = m.idmodalidade " +
                             "WHERE " +
                             "a.idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' " +
-                            "AND (a.idtipo_entidade = '1' OR a.tipo_alterna = 'Cliente' " +
-                            "AND t.descricao LIKE '%" + filtro + "%')");
+                            "AND (a.idtipo_entidade = '1' OR a.tipo_alterna = 'Cliente') AND (" +
+                            "t.descricao LIKE '%" + filtro + "%')");
                     }
                     else if (cmbFiltro.Text == "[Pagamento]")
                     {
@@ -317,8 +317,8 @@ namespace SyviVia.frConsulta
                             "INNER JOIN _modalidade m ON a.idmodalidade = m.idmodalidade " +
                             "WHERE " +
                             "a.idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' " +
-                            "AND (a.idtipo_entidade = '1' OR a.tipo_alterna = 'Cliente' " +
-                            "AND p.descricao LIKE '%" + filtro + "%')");
+                            "AND (a.idtipo_entidade = '1' OR a.tipo_alterna = 'Cliente') AND (" +
+                            "p.descricao LIKE '%" + filtro + "%')");
                     }
                     else if (cmbFiltro.Text == "[Modalidade]")
                     {
@@ -349,8 +349,8 @@ namespace SyviVia.frConsulta
                             "INNER JOIN _modalidade m ON a.idmodalidade = m.idmodalidade " +
                             "WHERE " +
                             "a.idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' " +
-                            "AND (a.idtipo_entidade = '1' OR a.tipo_alterna = 'Cliente' " +
-                            "AND m.descricao LIKE '%" + filtro + "%')");
+                            "AND (a.idtipo_entidade = '1' OR a.tipo_alterna = 'Cliente') AND (" +
+                            "m.descricao LIKE '%" + filtro + "%')");
                     }
                 }
                 else
@@ -387,8 +387,8 @@ namespace SyviVia.frConsulta
                             "INNER JOIN _modalidade m ON a.idmodalidade = m.idmodalidade " +
                             "WHERE " +
                             "a.idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' " +
-                            "AND (a.idtipo_entidade = '2' OR a.tipo_alterna = 'Fornecedor' " +
-                            "AND a.identidade = '" + filtro + "' " +
+                            "AND (a.idtipo_entidade = '2' OR a.tipo_alterna = 'Fornecedor') AND (" +
+                            "a.identidade = '" + filtro + "' " +
                             "OR a.nome LIKE '%" + filtro + "%' " +
                             "OR a.nome_comercial LIKE '%" + filtro + "%' " +
                             "OR t.descricao LIKE '%" + filtro + "%' " +
@@ -425,8 +425,8 @@ namespace SyviVia.frConsulta
                             "INNER JOIN _modalidade m ON a.idmodalidade = m.idmodalidade " +
                             "WHERE " +
                             "a.idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' " +
-                            "AND (a.idtipo_entidade = '2' OR a.tipo_alterna = 'Fornecedor' " +
-                            "AND a.identidade = '" + filtro + "')");
+                            "AND (a.idtipo_entidade = '2' OR a.tipo_alterna = 'Fornecedor') AND (" +
+                            "a.identidade = '" + filtro + "')");
                     }
                     else if (cmbFiltro.Text == "[Nome]")
                     {
@@ -457,8 +457,8 @@ namespace SyviVia.frConsulta
                             "INNER JOIN _modalidade m ON a.idmodalidade = m.idmodalidade " +
                             "WHERE " +
                             "a.idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' " +
-                            "AND (a.idtipo_entidade = '2' OR a.tipo_alterna = 'Fornecedor' " +
-                            "AND a.nome LIKE '%" + filtro + "%' " +
+                            "AND (a.idtipo_entidade = '2' OR a.tipo_alterna = 'Fornecedor') AND (" +
+                            "a.nome LIKE '%" + filtro + "%' " +
                             "OR a.nome_comercial LIKE '%" + filtro + "%')");
                     }
                     else if (cmbFiltro.Text == "[Tipo]")
@@ -490,8 +490,8 @@ namespace SyviVia.frConsulta
                             "INNER JOIN _modalidade m ON a.idmodalidade = m.idmodalidade " +
                             "WHERE " +
                             "a.idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' " +
-                            "AND (a.idtipo_entidade = '2' OR a.tipo_alterna = 'Fornecedor' " +
-                            "AND t.descricao LIKE '%" + filtro + "%')");
+                            "AND (a.idtipo_entidade = '2' OR a.tipo_alterna = 'Fornecedor') AND (" +
+                            "t.descricao LIKE '%" + filtro + "%')");
                     }
                     else if (cmbFiltro.Text == "[Pagamento]")
                     {
@@ -522,8 +522,8 @@ namespace SyviVia.frConsulta
                             "INNER JOIN _modalidade m ON a.idmodalidade = m.idmodalidade " +
                             "WHERE " +
                             "a.idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' " +
-                            "AND (a.idtipo_entidade = '2' OR a.tipo_alterna = 'Fornecedor' " +
-                            "AND p.descricao LIKE '%" + filtro + "%')");
+                            "AND (a.idtipo_entidade = '2' OR a.tipo_alterna = 'Fornecedor') AND (" +
+                            "p.descricao LIKE '%" + filtro + "%')");
 
                     }
                     else if (cmbFiltro.Text == "[Modalidade]")
@@ -555,8 +555,8 @@ namespace SyviVia.frConsulta
                             "INNER JOIN _modalidade m ON a.idmodalidade = m.idmodalidade " +
                             "WHERE " +
                             "a.idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' " +
-                            "AND (a.idtipo_entidade = '2' OR a.tipo_alterna = 'Fornecedor' " +
-                            "AND m.descricao LIKE '%" + filtro + "%')");
+                            "AND (a.idtipo_entidade = '2' OR a.tipo_alterna = 'Fornecedor') AND (" +
+                            "m.descricao LIKE '%" + filtro + "%')");
                     }
                 }
             }
