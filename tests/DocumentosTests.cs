@@ -116,12 +116,23 @@ namespace SyviVia.Tests
         }
 
         [Fact]
-        public void EntradaDeStockAumentaOStockETransferenciaMudaOArmazem()
+        public void EntradaDeStockAumentaOStockEAnuladaRepoeETransferenciaMudaOArmazem()
         {
             int[] d = dados();
             Tela.Chamar(documentoDeStock("Entrada de Stock", d[1]), "btnGravar_Click");
             Assert.Equal("13,00/13,00", stock(d[1]));
-            Assert.Equal("EDS", SQL.Dados("SELECT tipo FROM _stockactual WHERE idstockactual = (SELECT MAX(idstockactual) FROM _stockactual)"));
+            var entrada = SQL.Tabelas("SELECT * FROM _stockactual WHERE idstockactual = (SELECT MAX(idstockactual) FROM _stockactual)").Rows[0];
+            Assert.Equal("EDS", entrada["tipo"]);
+
+            frStock.vTipo = "Entrada de Stock";
+            frStock anular = new frStock();
+            anular.Show();
+            Tela.Campo<NumericUpDown>(anular, "nIdentificador").Value = Convert.ToDecimal(entrada["identificador"]);
+            Tela.Chamar(anular, "nIdentificador_KeyPress", null, new KeyPressEventArgs((char)13));
+            Tela.Campo<TextBox>(anular, "txtMotivoEmissao").Text = "ERRO";
+            Tela.Chamar(anular, "btnConfirmarMotivo_Click");
+            Assert.Equal("A", SQL.Dados("SELECT estado FROM _stockactual WHERE idstockactual = " + entrada["idstockactual"]));
+            Assert.Equal("10,00/10,00", stock(d[1]));
 
             BaseDados.Raiz("INSERT INTO branenex_bd._armazem(descricao, alerta, negativo, idstatus, idempresa) VALUES('LOJA', 0, 0, 1, 1)");
             frStock transferencia = documentoDeStock("Transferência de Stock", d[2]);

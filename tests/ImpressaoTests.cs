@@ -85,7 +85,7 @@ namespace SyviVia.Tests
 
         private static int pdfs()
         {
-            string pasta = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            string pasta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             return Directory.Exists(pasta) ? Directory.GetFiles(pasta, "*.pdf").Length : 0;
         }
 
