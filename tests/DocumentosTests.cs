@@ -32,8 +32,13 @@ namespace SyviVia.Tests
 
         private static frNota notaDeCredito(int cliente, params int[] artigos)
         {
-            frNota.vProcesso = "VENDA";
-            frNota.vTipo = "Nota de Crédito";
+            return nota("VENDA", "Nota de Crédito", cliente, artigos);
+        }
+
+        private static frNota nota(string processo, string tipo, int cliente, params int[] artigos)
+        {
+            frNota.vProcesso = processo;
+            frNota.vTipo = tipo;
             frNota tela = new frNota();
             tela.Show();
             if (cliente != 0)
@@ -69,7 +74,7 @@ namespace SyviVia.Tests
         public void NotaDeCreditoGravadaAssinadaEmCadeiaMoveOStockEAnulada()
         {
             int[] d = dados();
-            string anterior = SQL.Dados("SELECT hash FROM _invoice WHERE idinvoice = (SELECT MAX(idinvoice) FROM _invoice WHERE tipo = 'NC' AND codigo = 'LGA.')");
+            string anterior = SQL.Dados("SELECT hash FROM _invoice WHERE idinvoice = (SELECT MAX(idinvoice) FROM _invoice WHERE tipo = 'NC' AND documento = 'Nota de Crédito' AND codigo = 'LGA.')");
             int antes = SQL.Linhas("SELECT * FROM _invoice");
             Tela.Chamar(notaDeCredito(d[0], d[1], d[2]), "btnGravar_Click");
             Assert.Equal(antes + 1, SQL.Linhas("SELECT * FROM _invoice"));
@@ -204,6 +209,16 @@ namespace SyviVia.Tests
             usuarios.Show();
             Tela.Chamar(usuarios, "dtItens_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
             Assert.Equal(1, SQLcomando.idProcess);
+        }
+    
+        [Fact]
+        public void NotaDeCreditoDeFornecedorDiminuiOStock()
+        {
+            int[] d = dados();
+            BaseDados.Raiz("UPDATE branenex_bd._entidade SET idtipo_entidade = 2 WHERE identidade = " + d[0]);
+            Tela.Chamar(nota("COMPRA", "V/Nota de Crédito", d[0], d[1]), "btnGravar_Click");
+            Assert.Equal("2", SQL.Dados("SELECT idtipo_documento FROM _invoice WHERE idinvoice = (SELECT MAX(idinvoice) FROM _invoice)"));
+            Assert.Equal("8,00/8,00", stock(d[1]));
         }
     }
 }
