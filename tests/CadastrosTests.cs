@@ -137,6 +137,15 @@ namespace SyviVia.Tests
             login.txtUsuario.Text = "operador";
             login.txtSenha.Text = "segredo";
             Assert.True(login.entrar());
+
+            frUsuarioDados.idSeleted = SQLcomando.idLogado; // "O meu utilizador": the logged user changes the password
+            frUsuarioDados meu = Aberto(new frUsuarioDados());
+            Assert.Equal("OPERADOR", Tela.Campo<TextBox>(meu, "txtNome").Text);
+            Tela.Campo<TextBox>(meu, "txtSenha").Text = "nova";
+            Tela.Chamar(meu, "btnGravar_Click");
+            frUsuarioDados.idSeleted = 0;
+            login.txtSenha.Text = "nova";
+            Assert.True(login.entrar());
         }
     }
 }
