@@ -19,26 +19,24 @@ namespace SyviVia.frConsulta
         void apagarItens()
         {
             // a linha de _stock aponta para o artigo (chave estrangeira): apaga-se primeiro
+            string idStock = SQL.Dados("SELECT idstock FROM _stock WHERE idartigo = '" + idSelect + "' AND idempresa = '" + frSQL.SQLcomando.idEmpresa + "'");
+
+            if (idStock == "")
             {
-                string idStock = SQL.Dados("SELECT idstock FROM _stock WHERE idartigo = '" + idSelect + "' AND idempresa = '" + frSQL.SQLcomando.idEmpresa + "'");
-
-                if (idStock == "")
-                {
-                    idStock = "0";
-                }
+                idStock = "0";
+            }
 
 
-                if (Convert.ToInt32(idStock) > 0)
-                {
-                    SQL.Instrucao("DELETE FROM _stock WHERE idstock = '" + idStock + "'");
-                }
-                SQL.Instrucao("DELETE FROM _artigo WHERE idartigo = '" + idSelect + "'");
+            if (Convert.ToInt32(idStock) > 0)
+            {
+                SQL.Instrucao("DELETE FROM _stock WHERE idstock = '" + idStock + "'");
+            }
+            SQL.Instrucao("DELETE FROM _artigo WHERE idartigo = '" + idSelect + "'");
 
-                if (frSQL.SQLcomando.op == true)
-                {
-                    MessageBox.Show("Apagado com sucesso...", "Confirmação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (frSQL.SQLcomando.op == true)
+            {
+                MessageBox.Show("Apagado com sucesso...", "Confirmação", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                }
             }
         }
 
