@@ -1,7 +1,4 @@
 using System;
-using System.IO;
-using System.Security.Cryptography;
-using System.Text;
 using SyviVia.frSQL;
 using Xunit;
 
@@ -38,13 +35,7 @@ namespace SyviVia.Tests
             Assert.True(SQLcomando.vAssin);
             Assert.True(assinatura.Length >= 31);
             Assert.NotEqual(assinatura, SQL.AssinarFicheiro(texto + ";" + assinatura));
-            using (RSACryptoServiceProvider publica = new RSACryptoServiceProvider())
-            {
-                RSACryptoServiceProvider par = new RSACryptoServiceProvider();
-                par.FromXmlString(File.ReadAllText(SQL.arChave));
-                publica.FromXmlString(par.ToXmlString(false));
-                Assert.True(publica.VerifyData(Encoding.UTF8.GetBytes(texto), new SHA1CryptoServiceProvider(), Convert.FromBase64String(assinatura)));
-            }
+            Assert.True(BaseDados.Verifica(texto, assinatura));
         }
 
         [Fact]

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using SyviVia.frSQL;
@@ -53,6 +55,16 @@ namespace SyviVia.Tests
             relogio.Start();
             try { acao(); } finally { relogio.Stop(); }
             return textos;
+        }
+
+        /// <summary>Checks a signature against the public part of the program's key pair.</summary>
+        public static bool Verifica(string texto, string assinatura)
+        {
+            RSACryptoServiceProvider par = new RSACryptoServiceProvider();
+            par.FromXmlString(File.ReadAllText(new SQLcomando().arChave));
+            RSACryptoServiceProvider publica = new RSACryptoServiceProvider();
+            publica.FromXmlString(par.ToXmlString(false));
+            return publica.VerifyData(Encoding.UTF8.GetBytes(texto), new SHA1CryptoServiceProvider(), Convert.FromBase64String(assinatura));
         }
 
         public void Dispose()

@@ -1,7 +1,4 @@
 using System;
-using System.IO;
-using System.Security.Cryptography;
-using System.Text;
 using System.Windows.Forms;
 using SyviVia.frPreencimento;
 using SyviVia.frSQL;
@@ -61,15 +58,6 @@ namespace SyviVia.Tests
             return SQL.Dados("SELECT stock FROM _artigo WHERE idartigo = " + artigo) + "/" + SQL.Dados("SELECT quant FROM _stock WHERE idartigo = " + artigo);
         }
 
-        private static bool verifica(string texto, string assinatura)
-        {
-            RSACryptoServiceProvider par = new RSACryptoServiceProvider();
-            par.FromXmlString(File.ReadAllText(new SQLcomando().arChave));
-            RSACryptoServiceProvider publica = new RSACryptoServiceProvider();
-            publica.FromXmlString(par.ToXmlString(false));
-            return publica.VerifyData(Encoding.UTF8.GetBytes(texto), new SHA1CryptoServiceProvider(), Convert.FromBase64String(assinatura));
-        }
-
         [Fact]
         public void NotaDeCreditoGravadaAssinadaEmCadeiaMoveOStockEAnulada()
         {
@@ -83,7 +71,7 @@ namespace SyviVia.Tests
             Assert.Equal(2, SQL.Linhas("SELECT * FROM _itens_invoice WHERE idvenda = " + nc["idinvoice"]));
             Assert.Equal(328m, nc["bruto"]); // 200 + 14% and 100 at 0%
             string texto = nc["data_venda"] + ";" + nc["data_venda"] + "T" + nc["hora_venda"] + ";NC LGA." + nc["serie"] + "/" + nc["identificador"] + ";328.00" + (anterior == "" ? "" : ";" + anterior);
-            Assert.True(verifica(texto, nc["hash"].ToString()));
+            Assert.True(BaseDados.Verifica(texto, nc["hash"].ToString()));
             Assert.Equal("12,00/12,00", stock(d[1]));
 
             frNota.vProcesso = "VENDA";
