@@ -122,10 +122,15 @@ namespace SyviVia.Tests
             anular.Show();
             Tela.Campo<NumericUpDown>(anular, "nIdentificador").Value = Convert.ToDecimal(entrada["identificador"]);
             Tela.Chamar(anular, "nIdentificador_KeyPress", null, new KeyPressEventArgs((char)13));
+            Tela.Chamar(anular, "btnDuplicar_Click");
+            Tela.Chamar(anular, "btnGravar_Click");
+            Assert.Equal(entrada["total_geral"], SQL.Tabelas("SELECT total_geral FROM _stockactual WHERE idstockactual = (SELECT MAX(idstockactual) FROM _stockactual)").Rows[0][0]);
+            Tela.Campo<NumericUpDown>(anular, "nIdentificador").Value = Convert.ToDecimal(entrada["identificador"]);
+            Tela.Chamar(anular, "nIdentificador_KeyPress", null, new KeyPressEventArgs((char)13));
             Tela.Campo<TextBox>(anular, "txtMotivoEmissao").Text = "ERRO";
             Tela.Chamar(anular, "btnConfirmarMotivo_Click");
             Assert.Equal("A", SQL.Dados("SELECT estado FROM _stockactual WHERE idstockactual = " + entrada["idstockactual"]));
-            Assert.Equal("10,00/10,00", stock(d[1]));
+            Assert.Equal("13,00/13,00", stock(d[1]));
 
             BaseDados.Raiz("INSERT INTO branenex_bd._armazem(descricao, alerta, negativo, idstatus, idempresa) VALUES('LOJA', 0, 0, 1, 1)");
             frStock transferencia = documentoDeStock("Transferência de Stock", d[2]);

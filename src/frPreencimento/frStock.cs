@@ -520,6 +520,7 @@ namespace SyviVia.frPreencimento
             varIDInvoice = "";
 
             calcReferencia();
+            calculaTotal();
 
             btnCancelar.Enabled = true;
             btnGravar.Enabled = true;
