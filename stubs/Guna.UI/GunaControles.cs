@@ -21,8 +21,10 @@ namespace Guna.UI.WinForms
             this.GridColor = this.ThemeStyle.GridColor;
             this.ColumnHeadersDefaultCellStyle.BackColor = this.ThemeStyle.HeaderStyle.BackColor;
             this.ColumnHeadersDefaultCellStyle.ForeColor = this.ThemeStyle.HeaderStyle.ForeColor;
-            this.DefaultCellStyle.SelectionBackColor = this.ThemeStyle.RowsStyle.SelectionBackColor;
-            this.DefaultCellStyle.SelectionForeColor = this.ThemeStyle.RowsStyle.SelectionForeColor;
+            if (!this.ThemeStyle.RowsStyle.SelectionBackColor.IsEmpty)
+                this.DefaultCellStyle.SelectionBackColor = this.ThemeStyle.RowsStyle.SelectionBackColor;
+            if (!this.ThemeStyle.RowsStyle.SelectionForeColor.IsEmpty)
+                this.DefaultCellStyle.SelectionForeColor = this.ThemeStyle.RowsStyle.SelectionForeColor;
         }
 
         public class EstiloTema
