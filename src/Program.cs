@@ -11,8 +11,10 @@ namespace SyviVia
         [STAThread]
         static void Main()
         {
-            // Os valores do programa usam a vírgula decimal (fMudarVirgula, "0,00").
-            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-PT");
+            // Os valores do programa usam a vírgula decimal (fMudarVirgula, "0,00") e a moeda é o kwanza.
+            CultureInfo cultura = new CultureInfo("pt-PT");
+            cultura.NumberFormat.CurrencySymbol = "Kz";
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = cultura;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             SQLdatabase bd = new SQLdatabase();
