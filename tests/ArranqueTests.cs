@@ -14,6 +14,8 @@ namespace SyviVia.Tests
         {
             Assert.Equal("branenex_bd", new SQLdatabase().VERIFICA_BD());
             Assert.Equal(21, SQL.Linhas("SELECT * FROM _documento"));
+            // a conta do programa só tem direitos sobre branenex_bd, sem os poder dar a outros
+            Assert.Equal("0", SQL.Dados("SELECT COUNT(*) FROM information_schema.USER_PRIVILEGES WHERE PRIVILEGE_TYPE <> 'USAGE' OR IS_GRANTABLE = 'YES'"));
         }
 
         [Fact]

@@ -113,7 +113,7 @@ namespace SyviVia.frSQL
         /// Creates the application's database account twice, for host '%' and for 'localhost'.
         /// MySQL matches accounts by host, and a connection from the local machine can match an
         /// anonymous localhost entry before a '%' entry, so both are defined. Each account gets all
-        /// privileges on every schema and the right to grant them to others.
+        /// privileges on the program's database (branenex_bd) alone, without the right to grant them.
         /// </summary>
         public void EXECUTA_USER_BD()
         {
@@ -122,8 +122,8 @@ namespace SyviVia.frSQL
             // statement and none of the later statements run.
             string SQL =
                 @"
-                                CREATE USER 'branenex_v'@'%' IDENTIFIED BY 'DB_USER_PASSWORD';GRANT ALL PRIVILEGES ON *.* TO 'branenex_v'@'%' REQUIRE NONE WITH GRANT OPTION MAX_QUERIES_PER_HOUR 0 MAX_CONNECTIONS_PER_HOUR 0 MAX_UPDATES_PER_HOUR 0 MAX_USER_CONNECTIONS 0;
-                                CREATE USER 'branenex_v'@'localhost' IDENTIFIED BY 'DB_USER_PASSWORD';GRANT ALL PRIVILEGES ON *.* TO 'branenex_v'@'localhost' REQUIRE NONE WITH GRANT OPTION MAX_QUERIES_PER_HOUR 0 MAX_CONNECTIONS_PER_HOUR 0 MAX_UPDATES_PER_HOUR 0 MAX_USER_CONNECTIONS 0;
+                                CREATE USER 'branenex_v'@'%' IDENTIFIED BY 'DB_USER_PASSWORD';GRANT ALL PRIVILEGES ON branenex_bd.* TO 'branenex_v'@'%' REQUIRE NONE WITH MAX_QUERIES_PER_HOUR 0 MAX_CONNECTIONS_PER_HOUR 0 MAX_UPDATES_PER_HOUR 0 MAX_USER_CONNECTIONS 0;
+                                CREATE USER 'branenex_v'@'localhost' IDENTIFIED BY 'DB_USER_PASSWORD';GRANT ALL PRIVILEGES ON branenex_bd.* TO 'branenex_v'@'localhost' REQUIRE NONE WITH MAX_QUERIES_PER_HOUR 0 MAX_CONNECTIONS_PER_HOUR 0 MAX_UPDATES_PER_HOUR 0 MAX_USER_CONNECTIONS 0;
 
                                 ";
             // Errors are shown to the user and recorded in op, not rethrown, so the caller sees a
