@@ -505,7 +505,7 @@ namespace SyviVia.frPreencimento
                     sqlTexto(ref_idinvoice) + "', '" + sqlTexto(ref_identificador) + "', '" + sqlTexto(ref_tipo) + "', '" + sqlTexto(ref_codigo) + "', '" + sqlTexto(ref_serie) + "', '')");
                 if (SyviVia.frSQL.SQLcomando.op) // registro principal
                 {
-                    String vIdInvoice = SQL.Dados("SELECT MAX(idinvoice) FROM _invoice"); // principal chave
+                    String vIdInvoice = SQLcomando.idInserido.ToString(); // principal chave
                     SQL.Instrucao("INSERT INTO _estado_invoice (idinvoice, idusuario, data, hora) " +
                     "VALUES('" + vIdInvoice + "', '" + sqlTexto(this.txtVendedor.Text) + "', '" + data_venda + "', '" + hora_venda + "')");
                     SQL.Instrucao("INSERT INTO _carga_descarga (matricula, cendereco, cprocinvia, cmunicipio, cdata, dendereco, dprocinvia, dmunicipio, ddata, idvenda) " +

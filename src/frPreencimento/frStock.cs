@@ -368,7 +368,7 @@ namespace SyviVia.frPreencimento
             if (SQLcomando.op)
             {
                 //INICIO DE ITENS DA VENDA 
-                string idfact = SQL.Dados("SELECT MAX(idstockactual) FROM _stockactual");
+                string idfact = SQLcomando.idInserido.ToString();
 
 
                 decimal lucro = 0;

@@ -22,6 +22,8 @@ namespace SyviVia.frSQL
         /// True when the last Instrucao (or addDado) succeeded: the opposite of SQLdatabase.op.
         /// </summary>
         public static bool op = false;
+        /// <summary>The AUTO_INCREMENT id of the row that the last Instrucao inserted, read on its own connection.</summary>
+        public static long idInserido;
         /// <summary>True when the last AssinarFicheiro produced a signature.</summary>
         public static bool vAssin = false;
         public static DataTable dadoTemporario = new DataTable();
@@ -82,6 +84,7 @@ namespace SyviVia.frSQL
                     MySqlCommand comando = new MySqlCommand(SQL, conexao);
                     comando.Parameters.AddRange(parametros);
                     comando.ExecuteNonQuery();
+                    idInserido = comando.LastInsertedId;
                 }
                 op = true;
             }
