@@ -88,6 +88,35 @@ namespace SyviVia.Tests
         }
 
         [Fact]
+        public void DescontoGlobalEQuantidadeDecimalNaNotaENoDocumentoDeStock()
+        {
+            int[] d = dados();
+            frNota tela = notaDeCredito(d[0], d[1]);
+            NumericUpDown desconto = Tela.Campo<NumericUpDown>(tela, "nDescontoGlobal");
+            desconto.Value = 20;
+            desconto.Value = 10; // 10% of the lines' total, not of the total already discounted
+            SQLcomando.idSelected = d[2];
+            SQLcomando.varQTD = 2;
+            Tela.Chamar(tela, "addCarrinho"); // lines added after the discount is set
+            DataGridView linhas = Tela.Campo<DataGridView>(tela, "dtCarrinho");
+            linhas.Rows[0].Cells[2].Value = "2,5";
+            Tela.Chamar(tela, "dtCarrinho_CellEndEdit", null, new DataGridViewCellEventArgs(2, 0));
+            Tela.Chamar(tela, "btnGravar_Click");
+            var nc = SQL.Tabelas("SELECT * FROM _invoice WHERE idinvoice = (SELECT MAX(idinvoice) FROM _invoice)").Rows[0];
+            Assert.Equal(385m, nc["bruto"]); // 250 + 14% and 100 at 0%
+            Assert.Equal(346.5m, nc["total_geral"]);
+            Assert.Equal("12,50/12,50", stock(d[1]));
+
+            frStock entrada = documentoDeStock("Entrada de Stock", d[2]);
+            DataGridView linhasDeStock = Tela.Campo<DataGridView>(entrada, "dtCarrinho");
+            linhasDeStock.Rows[0].Cells[2].Value = "1,5";
+            Tela.Chamar(entrada, "dtCarrinho_CellEndEdit", null, new DataGridViewCellEventArgs(2, 0));
+            Tela.Chamar(entrada, "btnGravar_Click");
+            Assert.Equal(75m, SQL.Tabelas("SELECT liquido FROM _stockactual WHERE idstockactual = (SELECT MAX(idstockactual) FROM _stockactual)").Rows[0][0]);
+            Assert.Equal("13,50/13,50", stock(d[2]));
+        }
+
+        [Fact]
         public void NotaSemClienteOuSemArtigoERecusadaENadaEscrito()
         {
             int[] d = dados();
@@ -209,8 +238,12 @@ namespace SyviVia.Tests
         {
             int[] d = dados();
             BaseDados.Raiz("UPDATE branenex_bd._entidade SET idtipo_entidade = 2 WHERE identidade = " + d[0]);
-            Tela.Chamar(nota("COMPRA", "V/Nota de Crédito", d[0], d[1]), "btnGravar_Click");
+            BaseDados.Raiz("INSERT INTO branenex_bd._artigo(referencia, descricao, c_descricao, codigo, idstatus, barra, validade, p_custo_s, p_venda1_s, p_venda2_s, p_venda3_s, p_custo_c, p_venda1_c, p_venda2_c, p_venda3_c, retencao, stock, gestao, picbarra, idcategoria, idtaxa, idunidade, idarmazem, idempresa) " +
+                "SELECT 'D3', 'SEM STOCK', '', 'P', 1, '', '2030-01-01', 0, 10, 0, 0, 0, 10, 0, 0, 0, 0, '1', '', 1, 2, idunidade, 1, 1 FROM branenex_bd._artigo WHERE idartigo = " + d[1]);
+            int semLinhaDeStock = Convert.ToInt32(SQL.Dados("SELECT MAX(idartigo) FROM _artigo"));
+            Tela.Chamar(nota("COMPRA", "V/Nota de Crédito", d[0], d[1], semLinhaDeStock), "btnGravar_Click");
             Assert.Equal("2", SQL.Dados("SELECT idtipo_documento FROM _invoice WHERE idinvoice = (SELECT MAX(idinvoice) FROM _invoice)"));
+            Assert.Equal(2, SQL.Linhas("SELECT * FROM _itens_invoice WHERE idvenda = (SELECT MAX(idinvoice) FROM _invoice)")); // an article without a _stock row is saved too
             Assert.Equal("8,00/8,00", stock(d[1]));
         }
     }

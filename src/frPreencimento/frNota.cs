@@ -392,11 +392,11 @@ namespace SyviVia.frPreencimento
         private bool diminuiEstoque(decimal quant, int idArtigo)
         {
             bool vBool = true;
-            var idstock = Convert.ToInt32(SQL.Dados("SELECT idstock FROM _stock WHERE idartigo = '" + idArtigo + "' AND idempresa = '" + SQLcomando.idEmpresa + "'"));
             try
             {
+                var idstock = Convert.ToInt32(SQL.Dados("SELECT idstock FROM _stock WHERE idartigo = '" + idArtigo + "' AND idempresa = '" + SQLcomando.idEmpresa + "'"));
                 // reduz o estoque
-                SQL.Instrucao("update _stock set quant = quant - '" + quant + "', vendido = vendido + '" + quant + "' where idstock = '" + idstock + "'");
+                SQL.Instrucao("update _stock set quant = quant - '" + SQL.fMudarPonto(quant.ToString()) + "', vendido = vendido + '" + SQL.fMudarPonto(quant.ToString()) + "' where idstock = '" + idstock + "'");
             }
             catch (Exception)
             {
@@ -408,11 +408,11 @@ namespace SyviVia.frPreencimento
         private bool aumentaEstoque(decimal quant, int idArtigo)
         {
             bool vBool = true;
-            var idstock = Convert.ToInt32(SQL.Dados("SELECT idstock FROM _stock WHERE idartigo = '" + idArtigo + "' AND idempresa = '" + SQLcomando.idEmpresa + "'"));
             try
             {
+                var idstock = Convert.ToInt32(SQL.Dados("SELECT idstock FROM _stock WHERE idartigo = '" + idArtigo + "' AND idempresa = '" + SQLcomando.idEmpresa + "'"));
                 // aumenta o estoque
-                SQL.Instrucao("update _stock set quant = quant + '" + quant + "', vendido = vendido - '" + quant + "' where idstock = '" + idstock + "'");
+                SQL.Instrucao("update _stock set quant = quant + '" + SQL.fMudarPonto(quant.ToString()) + "', vendido = vendido - '" + SQL.fMudarPonto(quant.ToString()) + "' where idstock = '" + idstock + "'");
             }
             catch (Exception)
             {
@@ -530,14 +530,14 @@ namespace SyviVia.frPreencimento
                         vValorProduto = SyviVia.frSQL.SQLcomando.varSubTotal - (vValorCusto * SyviVia.frSQL.SQLcomando.varQTD);
                         if (this.cmbDocumento.SelectedValue.ToString() == "NC" && varTipo == 1 && SyviVia.frSQL.SQLcomando.varGestao.Contains("1")) // nota de crédito de cliente aumenta o stock do artigo com gestão de stock
                         {
-                            SQL.Instrucao("UPDATE _artigo SET stock = stock + '" + SyviVia.frSQL.SQLcomando.varQTD + "' WHERE idartigo = '"
+                            SQL.Instrucao("UPDATE _artigo SET stock = stock + '" + SQL.fMudarPonto(SyviVia.frSQL.SQLcomando.varQTD.ToString()) + "' WHERE idartigo = '"
                                 + SyviVia.frSQL.SQLcomando.idSelected + "'");
                             aumentaEstoque(SyviVia.frSQL.SQLcomando.varQTD, SyviVia.frSQL.SQLcomando.idSelected);
                         }
 
                         if (this.cmbDocumento.SelectedValue.ToString() == "NC" && varTipo == 2 && SyviVia.frSQL.SQLcomando.varGestao.Contains("1")) // nota de crédito de fornecedor diminui o stock do artigo com gestão de stock
                         {
-                            SQL.Instrucao("UPDATE _artigo SET stock = stock - '" + SyviVia.frSQL.SQLcomando.varQTD + "' WHERE idartigo = '"
+                            SQL.Instrucao("UPDATE _artigo SET stock = stock - '" + SQL.fMudarPonto(SyviVia.frSQL.SQLcomando.varQTD.ToString()) + "' WHERE idartigo = '"
                                 + SyviVia.frSQL.SQLcomando.idSelected + "'");
                             diminuiEstoque(SyviVia.frSQL.SQLcomando.varQTD, SyviVia.frSQL.SQLcomando.idSelected);
                         }
@@ -577,7 +577,7 @@ namespace SyviVia.frPreencimento
                         }
                         SQL.Instrucao("INSERT INTO _itens_invoice(qtd, venda, compra, subtotal, total, lucro, descricao, descperc, desco, idtaxa, " +
                             "idartigo, idvenda, idreferencia_venda, ref_identificador, ref_tipo, ref_codigo, ref_serie) " +
-                            "VALUES('" + SyviVia.frSQL.SQLcomando.varQTD + "', '" + SQL.fMudarPonto(SyviVia.frSQL.SQLcomando.varPreco.ToString()) + "', '" +
+                            "VALUES('" + SQL.fMudarPonto(SyviVia.frSQL.SQLcomando.varQTD.ToString()) + "', '" + SQL.fMudarPonto(SyviVia.frSQL.SQLcomando.varPreco.ToString()) + "', '" +
                             SQL.fMudarPonto(vValorCusto.ToString()) + "', '" + SQL.fMudarPonto(SyviVia.frSQL.SQLcomando.varSubTotal.ToString()) + "', '" +
                             SQL.fMudarPonto(vValorTaxa.ToString()) + "', '" + SQL.fMudarPonto(vValorProduto.ToString()) + "', '" +
                             sqlTexto(this.dtCarrinho.Rows[krow].Cells[1].Value) + "', '" + sqlTexto(SQL.fMudarPonto(this.dtCarrinho.Rows[krow].Cells[4].Value.ToString())) + "', '" +
@@ -979,6 +979,7 @@ namespace SyviVia.frPreencimento
                 }
             }
             varBruto = varLiquido + varImposto;
+            varDescGlobal = (nDescontoGlobal.Value / 100) * (varBruto - varRetencao - varDesconto); // desconto global sobre o total das linhas
             varTotalPagar = varBruto - varRetencao - varDesconto - varDescGlobal;
             lblTotalPagar.Text = string.Format("{0:n}", varTotalPagar);
             lblTotalPagar.Text = lblTotalPagar.Text + " Kz";
@@ -996,7 +997,7 @@ namespace SyviVia.frPreencimento
             {
                 SQLcomando.idSelected = Convert.ToInt32(dtCarrinho.Rows[i].Cells[0].Value.ToString()); // recuperar os dados de novo
                 buscaDados(); // recuperar os dados de novo BD
-                SQLcomando.varQTD = Convert.ToInt32(dtCarrinho.Rows[i].Cells[2].Value.ToString());
+                SQLcomando.varQTD = Convert.ToDecimal(dtCarrinho.Rows[i].Cells[2].Value.ToString());
                 SQLcomando.varPreco = Convert.ToDecimal(dtCarrinho.Rows[i].Cells[3].Value);
                 SQLcomando.varDescLinha = Convert.ToDecimal(dtCarrinho.Rows[i].Cells[4].Value);
                 SQLcomando.percTaxa = Convert.ToDecimal(SQL.fMudarVirgula(SQL.Dados("SELECT percentagem FROM _taxa WHERE descricao_detalhada = '"
@@ -1072,9 +1073,7 @@ namespace SyviVia.frPreencimento
         {
             try
             {
-                varDescGlobal = 0;
-                varDescGlobal = (Convert.ToDecimal(nDescontoGlobal.Value) / 100) * varTotalPagar;
-                this.calculaTotal();
+                this.calculaTotal(); // calcula também o desconto global
                 this.fazCalculosFinais();
             }
             catch (Exception) { }
@@ -1255,13 +1254,13 @@ namespace SyviVia.frPreencimento
                     SyviVia.frSQL.SQLcomando.varQTD = Convert.ToDecimal(this.dtCarrinho.Rows[krow].Cells[2].Value.ToString()); // qtd unitário
                     if (this.cmbDocumento.SelectedValue.ToString() == "NC" && varTipo == 1 && SyviVia.frSQL.SQLcomando.varGestao.Contains("1")) // anular a nota de crédito de cliente diminui o stock do artigo
                     {
-                        SQL.Instrucao("UPDATE _artigo SET stock = stock - '" + SyviVia.frSQL.SQLcomando.varQTD + "' WHERE idartigo = '"
+                        SQL.Instrucao("UPDATE _artigo SET stock = stock - '" + SQL.fMudarPonto(SyviVia.frSQL.SQLcomando.varQTD.ToString()) + "' WHERE idartigo = '"
                                 + SyviVia.frSQL.SQLcomando.idSelected + "'");
                         diminuiEstoque(SyviVia.frSQL.SQLcomando.varQTD, SyviVia.frSQL.SQLcomando.idSelected);
                     }
                     if (this.cmbDocumento.SelectedValue.ToString() == "NC" && varTipo == 2 && SyviVia.frSQL.SQLcomando.varGestao.Contains("1")) // anular a nota de crédito de fornecedor aumenta o stock do artigo
                     {
-                        SQL.Instrucao("UPDATE _artigo SET stock = stock + '" + SyviVia.frSQL.SQLcomando.varQTD + "' WHERE idartigo = '"
+                        SQL.Instrucao("UPDATE _artigo SET stock = stock + '" + SQL.fMudarPonto(SyviVia.frSQL.SQLcomando.varQTD.ToString()) + "' WHERE idartigo = '"
                                 + SyviVia.frSQL.SQLcomando.idSelected + "'");
                         aumentaEstoque(SyviVia.frSQL.SQLcomando.varQTD, SyviVia.frSQL.SQLcomando.idSelected);
                     }

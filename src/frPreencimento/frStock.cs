@@ -299,11 +299,10 @@ namespace SyviVia.frPreencimento
         {
             bool SUCCESS = true;
 
-            int id = Convert.ToInt32(SQL.Dados(@"SELECT idstock FROM _stock WHERE idartigo = '" + idArtigo + "' AND idempresa = '" + SQLcomando.idEmpresa + "'"));
-
             try
             {
-                SQL.Instrucao("update _stock set quant = quant - '" + quant + "' where idstock = '" + id + "'");
+                int id = Convert.ToInt32(SQL.Dados(@"SELECT idstock FROM _stock WHERE idartigo = '" + idArtigo + "' AND idempresa = '" + SQLcomando.idEmpresa + "'"));
+                SQL.Instrucao("update _stock set quant = quant - '" + SQL.fMudarPonto(quant.ToString()) + "' where idstock = '" + id + "'");
             }
             catch (Exception)
             {
@@ -317,11 +316,10 @@ namespace SyviVia.frPreencimento
         {
             bool SUCCESS = true;
 
-            int id = Convert.ToInt32(SQL.Dados(@"SELECT idstock FROM _stock WHERE idartigo = '" + idArtigo + "' AND idempresa = '" + SQLcomando.idEmpresa + "'"));
-
             try
             {
-                SQL.Instrucao("update _stock set quant = quant + '" + quant + "' where idstock = '" + id + "'");
+                int id = Convert.ToInt32(SQL.Dados(@"SELECT idstock FROM _stock WHERE idartigo = '" + idArtigo + "' AND idempresa = '" + SQLcomando.idEmpresa + "'"));
+                SQL.Instrucao("update _stock set quant = quant + '" + SQL.fMudarPonto(quant.ToString()) + "' where idstock = '" + id + "'");
             }
             catch (Exception)
             {
@@ -393,13 +391,13 @@ namespace SyviVia.frPreencimento
                     //AUMENTA E DIMINUI TANTO OS STOCKS E OS STOCKS POR ARMAZEM
                     if (cmbDocumento.SelectedValue.ToString() == "EDS" && SQLcomando.varGestao.Contains("1"))
                     {
-                        SQL.Instrucao("UPDATE _artigo SET stock = stock + '" + SQLcomando.varQTD + "' WHERE idartigo = '" + SQLcomando.idSelected + "'");
+                        SQL.Instrucao("UPDATE _artigo SET stock = stock + '" + SQL.fMudarPonto(SQLcomando.varQTD.ToString()) + "' WHERE idartigo = '" + SQLcomando.idSelected + "'");
                         aumentaEstoque(SQLcomando.varQTD, SQLcomando.idSelected);
                     }
 
                     if (cmbDocumento.SelectedValue.ToString() == "SDS" && SQLcomando.varGestao.Contains("1"))
                     {
-                        SQL.Instrucao("UPDATE _artigo SET stock = stock - '" + SQLcomando.varQTD + "' WHERE idartigo = '" + SQLcomando.idSelected + "'");
+                        SQL.Instrucao("UPDATE _artigo SET stock = stock - '" + SQL.fMudarPonto(SQLcomando.varQTD.ToString()) + "' WHERE idartigo = '" + SQLcomando.idSelected + "'");
                         diminuiEstoque(SQLcomando.varQTD, SQLcomando.idSelected);
                     }
 
@@ -414,7 +412,7 @@ namespace SyviVia.frPreencimento
                     decimal descontoItem = Convert.ToDecimal(dtCarrinho.Rows[i].Cells[4].Value) / 100 * totalItem;
 
                     //GRAVA OS ITENS DA VENDA
-                    SQL.Instrucao("INSERT INTO _itens_stock(qtd, venda, compra, subtotal, total, lucro, descricao, descperc, desco, idtaxa, idartigo, idstockactual, data) VALUES('" + SQLcomando.varQTD + "', '" + SQL.fMudarPonto(SQLcomando.varPreco.ToString()) + "', '" + SQL.fMudarPonto(preco_custo.ToString()) + "', '" + SQL.fMudarPonto(SQLcomando.varSubTotal.ToString()) + "', '" + SQL.fMudarPonto(totalItem.ToString()) + "', '" + SQL.fMudarPonto(lucroItem.ToString()) + "', '" + MySqlHelper.EscapeString(Convert.ToString(dtCarrinho.Rows[i].Cells[1].Value)) + "', '" + SQL.fMudarPonto(dtCarrinho.Rows[i].Cells[4].Value.ToString()) + "', '" + SQL.fMudarPonto(descontoItem.ToString()) + "', '" + idTaxa + "', '" + SQLcomando.idSelected + "', '" + idfact + "', '" + data + "')");
+                    SQL.Instrucao("INSERT INTO _itens_stock(qtd, venda, compra, subtotal, total, lucro, descricao, descperc, desco, idtaxa, idartigo, idstockactual, data) VALUES('" + SQL.fMudarPonto(SQLcomando.varQTD.ToString()) + "', '" + SQL.fMudarPonto(SQLcomando.varPreco.ToString()) + "', '" + SQL.fMudarPonto(preco_custo.ToString()) + "', '" + SQL.fMudarPonto(SQLcomando.varSubTotal.ToString()) + "', '" + SQL.fMudarPonto(totalItem.ToString()) + "', '" + SQL.fMudarPonto(lucroItem.ToString()) + "', '" + MySqlHelper.EscapeString(Convert.ToString(dtCarrinho.Rows[i].Cells[1].Value)) + "', '" + SQL.fMudarPonto(dtCarrinho.Rows[i].Cells[4].Value.ToString()) + "', '" + SQL.fMudarPonto(descontoItem.ToString()) + "', '" + idTaxa + "', '" + SQLcomando.idSelected + "', '" + idfact + "', '" + data + "')");
                 }
                 //FIM DE ITENS DA VENDA
 
@@ -870,7 +868,7 @@ namespace SyviVia.frPreencimento
             {
                 SQLcomando.idSelected = Convert.ToInt32(dtCarrinho.Rows[i].Cells[0].Value.ToString());
                 buscaDados();
-                SQLcomando.varQTD = Convert.ToInt32(dtCarrinho.Rows[i].Cells[2].Value.ToString());
+                SQLcomando.varQTD = Convert.ToDecimal(dtCarrinho.Rows[i].Cells[2].Value.ToString());
 
                 if (cmbDocumento.SelectedValue.ToString() == "SDS")
                 {
@@ -995,13 +993,13 @@ namespace SyviVia.frPreencimento
 
                     if (cmbDocumento.SelectedValue.ToString() == "EDS" && SQLcomando.varGestao.Contains("1"))
                     {
-                        SQL.Instrucao("UPDATE _artigo SET stock = stock - '" + SQLcomando.varQTD + "' WHERE idartigo = '" + SQLcomando.idSelected + "'");
+                        SQL.Instrucao("UPDATE _artigo SET stock = stock - '" + SQL.fMudarPonto(SQLcomando.varQTD.ToString()) + "' WHERE idartigo = '" + SQLcomando.idSelected + "'");
                         diminuiEstoque(SQLcomando.varQTD, SQLcomando.idSelected);
                     }
 
                     if (cmbDocumento.SelectedValue.ToString() == "SDS" && SQLcomando.varGestao.Contains("1"))
                     {
-                        SQL.Instrucao("UPDATE _artigo SET stock = stock + '" + SQLcomando.varQTD + "' WHERE idartigo = '" + SQLcomando.idSelected + "'");
+                        SQL.Instrucao("UPDATE _artigo SET stock = stock + '" + SQL.fMudarPonto(SQLcomando.varQTD.ToString()) + "' WHERE idartigo = '" + SQLcomando.idSelected + "'");
                         aumentaEstoque(SQLcomando.varQTD, SQLcomando.idSelected);
                     }
 
