@@ -174,13 +174,17 @@ namespace SyviVia.Tests
         public void LinhasDeUmaFacturaReferenciadaEntramNaNotaAteAoLimiteDaFactura()
         {
             int[] d = dados();
-            BaseDados.Raiz(@"USE branenex_bd;
-                INSERT INTO _invoice(identificador, tipo, documento, codigo, serie, estado, origem, data_venda, hora_venda, idpagamento, data_vencimento, v_referencia, idarmazem, data_stock, idmodalidade, idusuario, idcliente, nome_cliente, morada_cliente, observacao, motivo, modo, bruto, desconto, desconto_percentual, descontoLinha, liquido, imposto, retencao, valor_entregue, total_geral, troco, hash, hashControl, status, idtipo_documento, idempresa, ref_idinvoice, ref_identificador, ref_tipo, ref_codigo, ref_serie, ref_block)
-                  VALUES(50, 'FT', 'Factura', 'LGA.', 2026, 'N', 'P', '2026-12-01', '10:00:00', 1, '2026-12-01', '', 1, '2026-12-01', 1, 1, " + d[0] + @", 'CLIENTE DOC', '', '', '', '', 342, 0, 0, 0, 300, 42, 0, 0, 342, 0, 'H', '0', '', 1, 1, 0, 0, '', '', '', '');
-                INSERT INTO _itens_invoice(qtd, venda, compra, subtotal, total, lucro, descricao, descperc, desco, idtaxa, idartigo, idvenda, idreferencia_venda, ref_identificador, ref_tipo, ref_codigo, ref_serie)
-                  VALUES(3, 100, 0, 300, 342, 300, 'ARTIGO UM', 0, 0, 1, " + d[1] + @", LAST_INSERT_ID(), 0, 0, '', '', '');");
+            string factura = @"INSERT INTO _invoice(identificador, tipo, documento, codigo, serie, estado, origem, data_venda, hora_venda, idpagamento, data_vencimento, v_referencia, idarmazem, data_stock, idmodalidade, idusuario, idcliente, nome_cliente, morada_cliente, observacao, motivo, modo, bruto, desconto, desconto_percentual, descontoLinha, liquido, imposto, retencao, valor_entregue, total_geral, troco, hash, hashControl, status, idtipo_documento, idempresa, ref_idinvoice, ref_identificador, ref_tipo, ref_codigo, ref_serie, ref_block)
+                  VALUES(50, 'FT', 'Factura', 'LGA.', 2026, '{0}', 'P', '2026-12-01', '10:00:00', 1, '2026-12-01', '', 1, '2026-12-01', 1, 1, " + d[0] + @", 'CLIENTE DOC', '', '', '', '', 342, 0, 0, 0, 300, 42, 0, 0, 342, 0, 'H', '0', '', 1, 1, 0, 0, '', '', '', '');
+                SET @f = LAST_INSERT_ID();";
+            string linha = @"INSERT INTO _itens_invoice(qtd, venda, compra, subtotal, total, lucro, descricao, descperc, desco, idtaxa, idartigo, idvenda, idreferencia_venda, ref_identificador, ref_tipo, ref_codigo, ref_serie)
+                  VALUES({0}, 100, 0, 300, 342, 300, '{1}', 0, 0, 1, {2}, @f, 0, 0, '', '', '');";
+            // an annulled invoice with the same number comes first: its lines must not be offered
+            BaseDados.Raiz("USE branenex_bd;" + string.Format(factura, "A") + string.Format(linha, 9, "ARTIGO DOIS", d[2])
+                + string.Format(factura, "N") + string.Format(linha, 3, "ARTIGO UM", d[1]) + string.Format(linha, 1, "ARTIGO DOIS", d[2]));
             frNota nota = notaDeCredito(d[0]);
             System.Collections.Generic.List<string> excesso = new System.Collections.Generic.List<string>();
+            string cliqueNoCarrinho = null;
             Timer relogio = new Timer { Interval = 100 };
             relogio.Tick += (s, e) =>
             {
@@ -190,6 +194,15 @@ namespace SyviVia.Tests
                 Tela.Campo<ComboBox>(referencia, "cmbDocumento").Text = "Factura";
                 Tela.Campo<NumericUpDown>(referencia, "nIdentificador").Value = 50;
                 Tela.Chamar(referencia, "cVenda");
+                Tela.Chamar(referencia, "dtItens_CellClick", null, new DataGridViewCellEventArgs(0, 1));
+                Tela.Campo<NumericUpDown>(referencia, "nADD").Value = 1;
+                Tela.Chamar(referencia, "btnADD_Click");
+                DataGridView carrinho = Tela.Campo<DataGridView>(referencia, "dtCarrinho");
+                carrinho.CurrentCell = carrinho.Rows[0].Cells[1]; // the user clicks the cart's line and removes its whole quantity
+                Tela.Chamar(referencia, "dtCarrinho_CellClick", null, new DataGridViewCellEventArgs(1, 0));
+                cliqueNoCarrinho = SQLcomando.varDescricao;
+                Tela.Campo<NumericUpDown>(referencia, "nREM").Value = 1;
+                Tela.Chamar(referencia, "btnREM_Click");
                 Tela.Chamar(referencia, "dtItens_CellClick", null, new DataGridViewCellEventArgs(0, 0));
                 Tela.Campo<NumericUpDown>(referencia, "nADD").Value = 4;
                 excesso.AddRange(Tela.Chamar(referencia, "btnADD_Click"));
@@ -200,6 +213,7 @@ namespace SyviVia.Tests
             relogio.Start();
             excesso.AddRange(Tela.Chamar(nota, "linkLabel1_LinkClicked", null, null)); // the boxes are closed by whichever watcher sees them first
             Assert.Contains("Impossível adicionar, pois não pode exceder o limite da Factura.", excesso);
+            Assert.Equal("ARTIGO DOIS", cliqueNoCarrinho);
             DataGridView linhas = Tela.Campo<DataGridView>(nota, "dtCarrinho");
             Assert.Equal(1, linhas.Rows.Count);
             Assert.Equal(2m, linhas.Rows[0].Cells[2].Value);

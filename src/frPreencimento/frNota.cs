@@ -558,7 +558,7 @@ namespace SyviVia.frPreencimento
                                 sqlTexto(this.dtCarrinho.Rows[krow].Cells[9].Value.ToString())
                                 + "' AND tipo = '" + sqlTexto(this.dtCarrinho.Rows[krow].Cells[7].Value.ToString()) + "' AND codigo = 'LG"
                                 + sqlTexto(this.dtCarrinho.Rows[krow].Cells[8].Value.ToString()) + ".' " + "AND idempresa = '" + SQLcomando.idEmpresa
-                                + "' AND idtipo_documento = '" + this.varTipo + "'");
+                                + "' AND idtipo_documento = '" + this.varTipo + "' AND estado != 'A'");
                             serieRef = SQL.Dados("SELECT serie FROM _invoice WHERE idinvoice = '" + vIdInvoiceRef2 + "' AND idempresa = '" + SQLcomando.idEmpresa
                                 + "' AND idtipo_documento = '" + this.varTipo + "'");
                             this.dtCarrinho.Rows[krow].Cells[8].Value = this.dtCarrinho.Rows[krow].Cells[8].Value.ToString() ?? "";
@@ -1146,7 +1146,7 @@ namespace SyviVia.frPreencimento
                         // dados adicionais da factura
                         var vIdInvoiceRef = SQL.Dados("SELECT idinvoice FROM _invoice WHERE identificador = '" + sqlTexto(DR["vacodigo"].ToString())
                                 + "' AND tipo = '" + sqlTexto(DR["vatipo"].ToString()) + "' AND codigo = 'LG" + sqlTexto(DR["vaserie"].ToString())
-                                + ".' AND idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' AND idtipo_documento = '" + this.varTipo + "'");
+                                + ".' AND idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "' AND idtipo_documento = '" + this.varTipo + "' AND estado != 'A'");
                         SyviVia.frSQL.SQLcomando.iva_descricao = SQL.Dados("SELECT t.descricao_detalhada FROM _itens_invoice ite INNER JOIN _taxa t ON ite.idtaxa = t.idtaxa WHERE ite.idvenda = '"
                             + sqlTexto(vIdInvoiceRef) + "' AND ite.descricao = '" + sqlTexto(DR["descricao"]) + "'");
                         this.dtCarrinho.Rows.Add(new object[] { DR["idproduto"].ToString(), DR["descricao"].ToString(), SyviVia.frSQL.SQLcomando.varQTD, Convert.ToDecimal(SyviVia.frSQL.SQLcomando.varPreco.ToString("F")), 0, SyviVia.frSQL.SQLcomando.iva_descricao, Convert.ToDecimal(SyviVia.frSQL.SQLcomando.varSubTotal.ToString("F")), DR["vatipo"].ToString(), DR["vaserie"].ToString(), DR["vacodigo"].ToString() });
@@ -1272,7 +1272,7 @@ namespace SyviVia.frPreencimento
                             sqlTexto(this.dtCarrinho.Rows[krow].Cells[9].Value.ToString())
                             + "' AND tipo = '" + sqlTexto(this.dtCarrinho.Rows[krow].Cells[7].Value.ToString()) + "' AND codigo = 'LG"
                             + sqlTexto(this.dtCarrinho.Rows[krow].Cells[8].Value.ToString()) + ".' " + "AND idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa
-                            + "' AND idtipo_documento = '" + this.varTipo + "'");
+                            + "' AND idtipo_documento = '" + this.varTipo + "' AND estado != 'A'");
                         if (vIdInvoiceRef2 != "") // se for diferente de vazio
                         {
                             SQL.Instrucao("UPDATE _invoice SET ref_block = '' WHERE idinvoice = '" + vIdInvoiceRef2 + "' AND idempresa = '" + SyviVia.frSQL.SQLcomando.idEmpresa + "'");

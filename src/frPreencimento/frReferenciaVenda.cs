@@ -54,7 +54,7 @@ namespace SyviVia.frPreencimento
                 dtItens.Rows.Clear();
                 string IdInvoice = SQL.Dados(@"SELECT idinvoice FROM _invoice WHERE identificador = '" + nIdentificador.Value + "' AND codigo = 'LG" + cmbSerie.SelectedValue + ".' AND " +
                 "tipo = '" + cmbDocumento.SelectedValue + "' AND idtipo_documento = '" + varTipo + "' AND " +
-                "idempresa = '" + frSQL.SQLcomando.idEmpresa + "'");
+                "idempresa = '" + frSQL.SQLcomando.idEmpresa + "' AND estado != 'A'");
 
                 DataTable dt = new DataTable();
                 dt = SQL.Tabelas(@"SELECT `ite`.`qtd` AS `qtd`,`ite`.`venda` AS `venda`,`ite`.`compra` AS `compra`,`ite`.`subtotal` AS `subtotalItem`,
@@ -131,9 +131,9 @@ namespace SyviVia.frPreencimento
             {
                 cVenda();
             }
-            catch (Exception)
+            catch (Exception except)
             {
-                
+                MessageBox.Show("Impossível carregar o documento: " + except.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -145,9 +145,9 @@ namespace SyviVia.frPreencimento
                 {
                     cVenda();
                 }
-                catch (Exception)
+                catch (Exception except)
                 {
-                    
+                    MessageBox.Show("Impossível carregar o documento: " + except.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
@@ -240,10 +240,10 @@ namespace SyviVia.frPreencimento
             try
             {
                 /* Variaveis de verificação */
-                varIdSelected = Convert.ToInt32(dtItens.Rows[e.RowIndex].Cells[0].Value.ToString());
-                frSQL.SQLcomando.varDescricao = dtItens.Rows[e.RowIndex].Cells[1].Value.ToString();
-                frSQL.SQLcomando.varQTD = Convert.ToDecimal(dtItens.Rows[e.RowIndex].Cells[2].Value.ToString());
-                frSQL.SQLcomando.varPreco = Convert.ToDecimal(dtItens.Rows[e.RowIndex].Cells[3].Value);
+                varIdSelected = Convert.ToInt32(dtCarrinho.Rows[e.RowIndex].Cells[0].Value.ToString());
+                frSQL.SQLcomando.varDescricao = dtCarrinho.Rows[e.RowIndex].Cells[1].Value.ToString();
+                frSQL.SQLcomando.varQTD = Convert.ToDecimal(dtCarrinho.Rows[e.RowIndex].Cells[2].Value.ToString());
+                frSQL.SQLcomando.varPreco = Convert.ToDecimal(dtCarrinho.Rows[e.RowIndex].Cells[3].Value);
             }
             catch (Exception)
             {
@@ -274,7 +274,7 @@ namespace SyviVia.frPreencimento
             
             int index = dtCarrinho.CurrentRow.Index;
             
-            if (Convert.ToDecimal(dtCarrinho.Rows[index].Cells[2].Value) < num)
+            if (Convert.ToDecimal(dtCarrinho.Rows[index].Cells[2].Value) <= num)
             {
                 EliminaProduto();
                 return;
