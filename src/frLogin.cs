@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using SyviVia.frSQL;
@@ -34,19 +35,20 @@ namespace SyviVia
         }
 
         /// <summary>
-        /// Procura o utilizador activo com esta senha (MD5, como frUsuarioDados a grava) e guarda o
+        /// Procura o utilizador activo com esta senha (SQLcomando.ConfereSenha, como frUsuarioDados a grava) e guarda o
         /// utilizador e a empresa em SQLcomando.
         /// </summary>
         public bool entrar()
         {
-            DataTable dados = SQL.Tabelas("SELECT idusuario, idempresa FROM _usuario WHERE usuario = @usuario AND senha = MD5(@senha) AND idstatus = 1",
-                new MySqlParameter("@usuario", this.txtUsuario.Text), new MySqlParameter("@senha", this.txtSenha.Text));
-            if (this.txtUsuario.Text == "" || dados.Rows.Count == 0)
+            DataTable dados = SQL.Tabelas("SELECT idusuario, idempresa, senha FROM _usuario WHERE usuario = @usuario AND idstatus = 1",
+                new MySqlParameter("@usuario", this.txtUsuario.Text));
+            DataRow linha = dados.Rows.Cast<DataRow>().FirstOrDefault(r => SQLcomando.ConfereSenha(this.txtSenha.Text, r["senha"].ToString()));
+            if (this.txtUsuario.Text == "" || linha == null)
             {
                 return false;
             }
-            SQLcomando.idLogado = Convert.ToInt32(dados.Rows[0]["idusuario"]);
-            SQLcomando.idEmpresa = Convert.ToInt32(dados.Rows[0]["idempresa"]);
+            SQLcomando.idLogado = Convert.ToInt32(linha["idusuario"]);
+            SQLcomando.idEmpresa = Convert.ToInt32(linha["idempresa"]);
             return true;
         }
 

@@ -137,6 +137,7 @@ namespace SyviVia.Tests
             login.txtUsuario.Text = "operador";
             login.txtSenha.Text = "segredo";
             Assert.True(login.entrar());
+            Assert.Equal("0", SQL.Dados("SELECT COUNT(*) FROM _usuario WHERE senha = MD5('segredo')")); // salted, not a bare MD5
 
             frUsuarioDados.idSeleted = SQLcomando.idLogado; // "O meu utilizador": the logged user changes the password
             frUsuarioDados meu = Aberto(new frUsuarioDados());

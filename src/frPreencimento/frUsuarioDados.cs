@@ -204,7 +204,7 @@ namespace SyviVia.frPreencimento
 				}
 				else
 				{
-					this.varFuncio = (this.cmbFuncionario.ValueMember ?? "");
+					this.varFuncio = Convert.ToString(this.cmbFuncionario.SelectedValue);
 				}
 				if (this.opExecute == "G")
 				{
@@ -241,9 +241,9 @@ namespace SyviVia.frPreencimento
 							esc(this.txtEmail.Text),
 							"', '",
 							esc(this.varUser),
-							"', MD5('",
-							esc(this.varSenha),
-							"'), '0', '",
+							"', '",
+							esc(SQLcomando.Senha(this.varSenha)),
+							"', '0', '",
 							esc(this.varFuncio),
 							"', '",
 							Convert.ToString(this.cmbNIF.SelectedValue),
@@ -269,9 +269,9 @@ namespace SyviVia.frPreencimento
 						esc(this.txtEmail.Text),
 						"', '",
 						esc(this.varUser),
-						"', MD5('",
-						esc(this.varSenha),
-						"'), '0', '",
+						"', '",
+						esc(SQLcomando.Senha(this.varSenha)),
+						"', '0', '",
 						esc(this.varFuncio),
 						"', '",
 						Convert.ToString(this.cmbNIF.SelectedValue),
@@ -319,9 +319,9 @@ namespace SyviVia.frPreencimento
 							{
 								"UPDATE _usuario SET usuario = '",
 								esc(this.txtUsuario.Text),
-								"', senha = MD5('",
-								esc(this.txtSenha.Text),
-								"') WHERE  idusuario = '",
+								"', senha = '",
+								esc(SQLcomando.Senha(this.txtSenha.Text)),
+								"' WHERE  idusuario = '",
 								frUsuarioDados.idSeleted.ToString(),
 								"'"
 							}));

@@ -143,6 +143,36 @@ namespace SyviVia.frSQL
             }
         }
 
+        /// <summary>
+        /// The password as _usuario.senha keeps it: PBKDF2 (HMAC-SHA256) with a random salt, "salt:chave" in Base64
+        /// (45 characters, the column's size).
+        /// </summary>
+        public static string Senha(string senha, string sal = null)
+        {
+            byte[] bytesSal = sal == null ? new byte[12] : Convert.FromBase64String(sal);
+            if (sal == null)
+            {
+                using (RandomNumberGenerator aleatorio = RandomNumberGenerator.Create()) { aleatorio.GetBytes(bytesSal); }
+            }
+            using (Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(senha, bytesSal, 100000, HashAlgorithmName.SHA256))
+            {
+                return Convert.ToBase64String(bytesSal) + ":" + Convert.ToBase64String(pbkdf2.GetBytes(21));
+            }
+        }
+
+        /// <summary>Whether the password gives the kept value; a value without salt is an MD5 kept by an older version.</summary>
+        public static bool ConfereSenha(string senha, string guardada)
+        {
+            if (guardada.Contains(":"))
+            {
+                return Senha(senha, guardada.Split(':')[0]) == guardada;
+            }
+            using (MD5 md5 = MD5.Create())
+            {
+                return BitConverter.ToString(md5.ComputeHash(Encoding.UTF8.GetBytes(senha))).Replace("-", "").Equals(guardada, StringComparison.OrdinalIgnoreCase);
+            }
+        }
+
         public void cabecalhoDado()
         {
             dadoTemporario = new DataTable();
