@@ -87,6 +87,7 @@ namespace SyviVia.frPreencimento
                 string sigla = MySqlHelper.EscapeString(this.txtSigla.Text);
                 string descricao = MySqlHelper.EscapeString(this.txtDescricao.Text);
 
+                bool offline = true;
                 if (opExecute.Equals("G"))
                 {
                     if (SyviVia.frSQL.SQLcomando.varModoPrograma == "On-line")
@@ -96,13 +97,13 @@ namespace SyviVia.frPreencimento
                         // mode when the program is on-line.
                         SyviVia.frSQL.SQLcomando.varModoPrograma = "Off-line";
                         SQL.Instrucao("INSERT INTO _unidade(codigo, descricao, idempresa) VALUES('" + sigla + "', '" + descricao + "', '" + SyviVia.frSQL.SQLcomando.idEmpresa + "')");
+                        offline = SyviVia.frSQL.SQLcomando.op;
                         SyviVia.frSQL.SQLcomando.varModoPrograma = "On-line";
                     }
 
                     SQL.Instrucao("INSERT INTO _unidade(codigo, descricao, idempresa) VALUES('" + sigla + "', '" + descricao + "', '" + SyviVia.frSQL.SQLcomando.idEmpresa + "')");
-                    // Only the result of the last Instrucao call decides the success message, so a
-                    // failure in the off-line insert above is not reported here.
-                    if (SyviVia.frSQL.SQLcomando.op)
+                    // The success message needs both inserts to have succeeded.
+                    if (SyviVia.frSQL.SQLcomando.op && offline)
                     {
                         MessageBox.Show("Operação realizado com sucesso...", "Confirmação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         this.Close();
@@ -110,8 +111,16 @@ namespace SyviVia.frPreencimento
                 }
                 else
                 {
+                    if (SyviVia.frSQL.SQLcomando.varModoPrograma == "On-line")
+                    {
+                        // the off-line copy gets the same update, as it got the insert
+                        SyviVia.frSQL.SQLcomando.varModoPrograma = "Off-line";
+                        SQL.Instrucao("UPDATE _unidade SET codigo = '" + sigla + "', descricao = '" + descricao + "' WHERE idunidade = '" + idSeleted + "'");
+                        offline = SyviVia.frSQL.SQLcomando.op;
+                        SyviVia.frSQL.SQLcomando.varModoPrograma = "On-line";
+                    }
                     SQL.Instrucao("UPDATE _unidade SET codigo = '" + sigla + "', descricao = '" + descricao + "' WHERE idunidade = '" + idSeleted + "'");
-                    if (SyviVia.frSQL.SQLcomando.op)
+                    if (SyviVia.frSQL.SQLcomando.op && offline)
                     {
                         MessageBox.Show("Actualização realizado com sucesso...", "Confirmação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         this.Close();
