@@ -75,15 +75,26 @@ namespace SyviVia
             if (dialogo.ShowDialog(this) == DialogResult.OK && pasta.ShowDialog(this) == DialogResult.OK)
             {
                 string inicio = dtInicio.Value.ToString("yyyy-MM-dd"), fim = dtFim.Value.ToString("yyyy-MM-dd");
-                if (cmbTipo.SelectedIndex == 0)
+                string ficheiro = Path.Combine(pasta.SelectedPath, cmbTipo.SelectedIndex == 0 ? "SAFT-AO_VENDA.xml" : "SAFT-AO_COMPRA.xml");
+                try
                 {
-                    new SAFTxml().xmlSAFT_VENDA(inicio, fim, pasta.SelectedPath);
+                    if (cmbTipo.SelectedIndex == 0)
+                    {
+                        new SAFTxml().xmlSAFT_VENDA(inicio, fim, pasta.SelectedPath);
+                    }
+                    else
+                    {
+                        new SAFTxml().xmlSAFT_COMPRA(inicio, fim, pasta.SelectedPath);
+                    }
                 }
-                else
+                catch (Exception except)
                 {
-                    new SAFTxml().xmlSAFT_COMPRA(inicio, fim, pasta.SelectedPath);
+                    // um ficheiro a meio não é o SAF-T do período: não fica
+                    File.Delete(ficheiro);
+                    MessageBox.Show("Impossível exportar o SAF-T: " + except.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
                 }
-                MessageBox.Show("Ficheiro gravado em " + Path.Combine(pasta.SelectedPath, cmbTipo.SelectedIndex == 0 ? "SAFT-AO_VENDA.xml" : "SAFT-AO_COMPRA.xml"), "Confirmação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Ficheiro gravado em " + ficheiro, "Confirmação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

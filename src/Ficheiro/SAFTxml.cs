@@ -81,7 +81,8 @@ namespace SyviVia.Ficheiro
             // be passed in. Null becomes an empty range bound.
             data1 = MySqlHelper.EscapeString(data1 ?? "");
             data2 = MySqlHelper.EscapeString(data2 ?? "");
-            XmlTextWriter writer = new XmlTextWriter(pastaSalva + "/SAFT-AO_COMPRA.xml", Encoding.UTF8);
+            // using: the file is closed also when a query or conversion below throws
+            using XmlTextWriter writer = new XmlTextWriter(pastaSalva + "/SAFT-AO_COMPRA.xml", Encoding.UTF8);
             writer.WriteStartElement("AuditFile");
 
             // One row per company is expected. With zero rows no Header element is written at all,
@@ -127,7 +128,7 @@ namespace SyviVia.Ficheiro
             }
             writer.WriteStartElement("MasterFiles");
             //Consultar os fornecedores da Entidade
-            DT = sqlComando.Tabelas("SELECT * FROM _entidade e INNER JOIN _tipo_nif tn ON e.idtipo_nif = tn.idtipo_nif WHERE e.idempresa = '" + SQLcomando.idEmpresa + "' AND e.idtipo_entidade = '2' OR e.tipo_alterna = 'Fornecedor' ORDER BY e.nif ASC");
+            DT = sqlComando.Tabelas("SELECT * FROM _entidade e INNER JOIN _tipo_nif tn ON e.idtipo_nif = tn.idtipo_nif WHERE e.idempresa = '" + SQLcomando.idEmpresa + "' AND (e.idtipo_entidade = '2' OR e.tipo_alterna = 'Fornecedor') ORDER BY e.nif ASC");
             string qtd;
             qtd = "";
             // Duplicate suppression depends on the ORDER BY nif above. Equal NIFs arrive next to
@@ -188,9 +189,8 @@ namespace SyviVia.Ficheiro
                 writer.WriteElementString("TaxCountryRegion", dr["PAIS"].ToString());
                 writer.WriteElementString("TaxCode", dr["CODIGO"].ToString());
                 writer.WriteElementString("Description", dr["DESCRICAO"].ToString());
-                // Written with the current culture's default decimal text and no fMudarPonto. In a
-                // comma-decimal culture this gives "14,00", while the sales export writes "14.00".
-                writer.WriteElementString("TaxPercentage", Convert.ToDecimal(dr["PERCENTAGEM"]).ToString());
+                // Written with a decimal point ("14.00"), as the sales export writes it.
+                writer.WriteElementString("TaxPercentage", fMudarPonto(Convert.ToDecimal(dr["PERCENTAGEM"]).ToString("F")));
                 writer.WriteEndElement();
             }
             writer.WriteEndElement();//TaxTable
@@ -265,7 +265,7 @@ namespace SyviVia.Ficheiro
         {
             data1 = MySqlHelper.EscapeString(data1 ?? "");
             data2 = MySqlHelper.EscapeString(data2 ?? "");
-            XmlTextWriter writer = new XmlTextWriter(pastaSalva + "/SAFT-AO_VENDA.xml", Encoding.UTF8);
+            using XmlTextWriter writer = new XmlTextWriter(pastaSalva + "/SAFT-AO_VENDA.xml", Encoding.UTF8);
             writer.WriteStartElement("AuditFile");
 
             DT = sqlComando.Tabelas("SELECT * FROM _empresa e INNER JOIN _tipo_nif tn ON e.idtipo_nif = tn.idtipo_nif WHERE e.idempresa = '" + SQLcomando.idEmpresa + "'");
@@ -303,7 +303,7 @@ namespace SyviVia.Ficheiro
             }
             writer.WriteStartElement("MasterFiles");
             //Consultar os clientes da Entidade
-            DT = sqlComando.Tabelas("SELECT * FROM _entidade e INNER JOIN _tipo_nif tn ON e.idtipo_nif = tn.idtipo_nif WHERE e.idempresa = '" + SQLcomando.idEmpresa + "' AND e.idtipo_entidade = '1' OR e.tipo_alterna = 'Cliente' ORDER BY e.nif ASC");
+            DT = sqlComando.Tabelas("SELECT * FROM _entidade e INNER JOIN _tipo_nif tn ON e.idtipo_nif = tn.idtipo_nif WHERE e.idempresa = '" + SQLcomando.idEmpresa + "' AND (e.idtipo_entidade = '1' OR e.tipo_alterna = 'Cliente') ORDER BY e.nif ASC");
             string qtd;
             qtd = "";
             // Customers are deduplicated by NIF, which relies on the ORDER BY nif. Only the first
@@ -838,9 +838,8 @@ namespace SyviVia.Ficheiro
                 try
                 {
                     // Counts joined invoice-item rows, so this is the number of guide lines, not
-                    // guides. No company or document-type filter applies, unlike the guide query
-                    // below.
-                    nrEntry = Convert.ToInt32(sqlComando.Linhas("SELECT * FROM _invoice v INNER JOIN _itens_invoice ite ON v.idinvoice = ite.idvenda WHERE (v.tipo = 'GR' OR v.tipo = 'GT') AND v.estado != 'A' AND (v.data_venda between '" + data1 + "' AND '" + data2 + "')"));
+                    // guides, of this company's sales guides, as the guide queries below list them.
+                    nrEntry = Convert.ToInt32(sqlComando.Linhas("SELECT * FROM _invoice v INNER JOIN _itens_invoice ite ON v.idinvoice = ite.idvenda WHERE (v.tipo = 'GR' OR v.tipo = 'GT') AND v.estado != 'A' AND (v.data_venda between '" + data1 + "' AND '" + data2 + "') AND v.idempresa = '" + SQLcomando.idEmpresa + "' AND v.idtipo_documento = '1'"));
                 }
                 catch (Exception)
                 {
@@ -852,7 +851,7 @@ namespace SyviVia.Ficheiro
                     // TotalQuantityIssued is the sum of item quantities across non-annulled GR and
                     // GT guides in the range. vDebito is reused here to hold a quantity, not an
                     // amount.
-                    vDebito = Convert.ToDecimal(sqlComando.Dados("SELECT SUM(ite.qtd) FROM _invoice v INNER JOIN _itens_invoice ite ON v.idinvoice = ite.idvenda WHERE (v.tipo = 'GR' OR v.tipo = 'GT') AND v.estado != 'A' AND (v.data_venda between '" + data1 + "' AND '" + data2 + "')"));
+                    vDebito = Convert.ToDecimal(sqlComando.Dados("SELECT SUM(ite.qtd) FROM _invoice v INNER JOIN _itens_invoice ite ON v.idinvoice = ite.idvenda WHERE (v.tipo = 'GR' OR v.tipo = 'GT') AND v.estado != 'A' AND (v.data_venda between '" + data1 + "' AND '" + data2 + "') AND v.idempresa = '" + SQLcomando.idEmpresa + "' AND v.idtipo_documento = '1'"));
                 }
                 catch (Exception)
                 {
@@ -1063,9 +1062,8 @@ namespace SyviVia.Ficheiro
 
                 try
                 {
-                    // Unlike the sales counts, the proforma count and totals have no company or
-                    // document-type filter, while the list below is filtered by both.
-                    nrEntry = Convert.ToInt32(sqlComando.Linhas("SELECT * FROM _invoice WHERE tipo = 'PP' AND (data_venda between '" + data1 + "' AND '" + data2 + "')"));
+                    // The proforma count and totals keep to this company's sales documents, as the list below does.
+                    nrEntry = Convert.ToInt32(sqlComando.Linhas("SELECT * FROM _invoice WHERE tipo = 'PP' AND (data_venda between '" + data1 + "' AND '" + data2 + "') AND idempresa = '" + SQLcomando.idEmpresa + "' AND idtipo_documento = '1'"));
                 }
                 catch (Exception)
                 {
@@ -1073,7 +1071,7 @@ namespace SyviVia.Ficheiro
                 }
                 try
                 {
-                    vCredito = Convert.ToDecimal(sqlComando.Dados("SELECT SUM(liquido) FROM _invoice WHERE tipo = 'PP' AND estado != 'A' AND (data_venda between '" + data1 + "' AND '" + data2 + "')"));
+                    vCredito = Convert.ToDecimal(sqlComando.Dados("SELECT SUM(liquido) FROM _invoice WHERE tipo = 'PP' AND estado != 'A' AND (data_venda between '" + data1 + "' AND '" + data2 + "') AND idempresa = '" + SQLcomando.idEmpresa + "' AND idtipo_documento = '1'"));
                 }
                 catch (Exception)
                 {
@@ -1083,7 +1081,7 @@ namespace SyviVia.Ficheiro
                 {
                     // Same query as the credit total above, so vDebito equals vCredito here. The
                     // TotalDebit element is written as a fixed "0.00" instead.
-                    vDebito = Convert.ToDecimal(sqlComando.Dados("SELECT SUM(liquido) FROM _invoice WHERE tipo = 'PP' AND estado != 'A' AND (data_venda between '" + data1 + "' AND '" + data2 + "')"));
+                    vDebito = Convert.ToDecimal(sqlComando.Dados("SELECT SUM(liquido) FROM _invoice WHERE tipo = 'PP' AND estado != 'A' AND (data_venda between '" + data1 + "' AND '" + data2 + "') AND idempresa = '" + SQLcomando.idEmpresa + "' AND idtipo_documento = '1'"));
                 }
                 catch (Exception)
                 {
@@ -1159,9 +1157,7 @@ namespace SyviVia.Ficheiro
                                 writer.WriteElementString("TaxCountryRegion", rot["TaxaPais"].ToString());
                                 writer.WriteElementString("TaxCode", rot["TaxaCodigo"].ToString());
                                 writer.WriteElementString("TaxPercentage", Convert.ToInt32(rot["percentagem"]).ToString());
-                                // Convert.ToInt32 rounds montante half to even, so 12.5 becomes
-                                // 12, and any cents are lost.
-                                writer.WriteElementString("TaxAmount", Convert.ToInt32(rot["montante"]).ToString());
+                                writer.WriteElementString("TaxAmount", fMudarPonto(Convert.ToDecimal(rot["montante"]).ToString("F")));
                             writer.WriteEndElement();//Tax
                             writer.WriteElementString("TaxExemptionReason", rot["MotivoDescricao"].ToString());
                             writer.WriteElementString("TaxExemptionCode", rot["MotivoCodigo"].ToString());
@@ -1186,9 +1182,9 @@ namespace SyviVia.Ficheiro
                     
                     try
                     {
-                        // The receipt count has no estado, company or document-type filter, while
-                        // the totals skip estado 'A' and the list is limited to this company.
-                        nrEntry = Convert.ToInt32(sqlComando.Linhas("SELECT * FROM _invoice WHERE tipo = 'RG' AND (data_venda between '" + data1 + "' AND '" + data2 + "')"));
+                        // The receipt count has no estado filter, while the totals skip estado 'A';
+                        // both keep to this company's sales receipts, as the list does.
+                        nrEntry = Convert.ToInt32(sqlComando.Linhas("SELECT * FROM _invoice WHERE tipo = 'RG' AND (data_venda between '" + data1 + "' AND '" + data2 + "') AND idempresa = '" + SQLcomando.idEmpresa + "' AND idtipo_documento = '1'"));
                     }
                     catch (Exception)
                     {
@@ -1197,7 +1193,7 @@ namespace SyviVia.Ficheiro
                     totalDebit = 0;
                     totalCredit = 0;
                     DataTable ttable = new DataTable();
-                    ttable = sqlComando.Tabelas("SELECT * FROM _invoice WHERE tipo = 'RG' AND estado != 'A' AND (data_venda between '" + data1 + "' AND '" + data2 + "')");
+                    ttable = sqlComando.Tabelas("SELECT * FROM _invoice WHERE tipo = 'RG' AND estado != 'A' AND (data_venda between '" + data1 + "' AND '" + data2 + "') AND idempresa = '" + SQLcomando.idEmpresa + "' AND idtipo_documento = '1'");
                     // Totals are built one receipt at a time. Each receipt adds the liquido of the
                     // FT and ND documents it settles to the credit total, and of the NC documents
                     // it settles to the debit total. For example, a receipt covering an FT of 1000
