@@ -58,6 +58,8 @@ namespace SyviVia.Tests
             Tela.Campo<Control>(lista, "txtFiltro").Text = "UN";
             Tela.Chamar(lista, "btnSearch_Click");
             Assert.Contains(((DataTable)Tela.Campo<DataGridView>(lista, "dtItens").DataSource).Rows.Cast<DataRow>(), r => r["CODIGO"].ToString() == id);
+            Tela.Campo<Control>(lista, "txtFiltro").Text = "ZZ"; // the list follows the text as it is typed
+            Assert.Empty(((DataTable)Tela.Campo<DataGridView>(lista, "dtItens").DataSource).Rows);
 
             Tela.Definir(lista, "idSelect", Convert.ToInt32(id));
             Tela.Chamar(lista, "mudarEstado");
@@ -109,7 +111,9 @@ namespace SyviVia.Tests
         public void TipoAlternativoEscolhidoEmfrListTipoEntidadeTornaOClienteFornecedor()
         {
             frListTipoEntidade escolha = Aberto(new frListTipoEntidade());
-            Tela.Chamar(escolha, "dtItens_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 1));
+            Tela.Campo<TextBox>(escolha, "txtFiltro").Text = "Forn";
+            Assert.Equal(1, Tela.Campo<DataGridView>(escolha, "dtItens").Rows.Count);
+            Tela.Chamar(escolha, "dtItens_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
             Assert.Equal("Fornecedor", SQLcomando.varTipoEntidade);
 
             frEntidadeDados.idSeleted = 0;

@@ -241,6 +241,13 @@ namespace SyviVia.Tests
             Tela.Campo<TextBox>(fornecedores, "txtFiltro").Text = "444";
             Assert.Equal("FORNECEDOR DOC", Tela.Campo<DataGridView>(fornecedores, "dtItens").Rows[0].Cells[1].Value);
 
+            frConsulta.frListProduto.varArmazem = "1";
+            frConsulta.frListProduto artigos = new frConsulta.frListProduto();
+            artigos.Show();
+            Tela.Campo<TextBox>(artigos, "txtFiltro").Text = "ARTIGO DOIS";
+            Tela.Chamar(artigos, "dtItens_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal(d[2], SQLcomando.idSelected);
+
             frConsulta.frListUsuario usuarios = new frConsulta.frListUsuario();
             usuarios.Show();
             Tela.Chamar(usuarios, "dtItens_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));

@@ -271,15 +271,15 @@ namespace SyviVia.frConsulta
             cmbFiltro.Text = cmbFiltro.Items[0].ToString();
         }
 
-        private void txtFiltro_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtFiltro_TextChanged(object sender, EventArgs e)
         {
             try
             {
                 cFiltroItens();
             }
-            catch (Exception)
+            catch (Exception except)
             {
-                
+                MessageBox.Show("Impossível realizar essa operação: " + except.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -289,9 +289,9 @@ namespace SyviVia.frConsulta
             {
                 cFiltroItens();
             }
-            catch (Exception)
+            catch (Exception except)
             {
-
+                MessageBox.Show("Impossível realizar essa operação: " + except.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -301,9 +301,9 @@ namespace SyviVia.frConsulta
             {
                 cFiltroItens();
             }
-            catch (Exception)
+            catch (Exception except)
             {
-
+                MessageBox.Show("Impossível realizar essa operação: " + except.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

@@ -736,12 +736,11 @@ namespace SyviVia.frConsulta
             {
                 try
                 {
-                    // If the query throws, the grid keeps its previous contents and no message is
-                    // shown.
                     cFiltroItens();
                 }
-                catch (Exception)
+                catch (Exception except)
                 {
+                    MessageBox.Show("Impossível realizar essa operação: " + except.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
@@ -752,9 +751,9 @@ namespace SyviVia.frConsulta
             {
                 cFiltroItens();
             }
-            catch
+            catch (Exception except)
             {
-
+                MessageBox.Show("Impossível realizar essa operação: " + except.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -766,9 +765,9 @@ namespace SyviVia.frConsulta
                 // option with text already in the box searches again immediately.
                 cFiltroItens();
             }
-            catch
+            catch (Exception except)
             {
-
+                MessageBox.Show("Impossível realizar essa operação: " + except.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

@@ -91,15 +91,16 @@ namespace SyviVia.frConsulta
                                                 " OR a.c_descricao LIKE '%" + filtro + "%' OR c.descricao" +
                                                 " LIKE '%" + filtro + "%')");
         }
-        private void txtFiltro_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtFiltro_TextChanged(object sender, EventArgs e)
         {
             try
             {
-                // Any exception is swallowed, so a failing query leaves the previous rows in the
-                // grid.
                 this.cListagemFiltro();
             }
-            catch (Exception) { }
+            catch (Exception except)
+            {
+                MessageBox.Show("Impossível realizar essa operação: " + except.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void dtItens_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -124,7 +124,7 @@ namespace SyviVia.frConsulta
             this.txtFiltro.SelectedText = "";
             this.txtFiltro.Size = new System.Drawing.Size(727, 26);
             this.txtFiltro.TabIndex = 63;
-            this.txtFiltro.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFiltro_KeyPress);
+            this.txtFiltro.TextChanged += new System.EventHandler(this.txtFiltro_TextChanged);
             // 
             // frListTipoEntidade
             // 

@@ -29,13 +29,16 @@ namespace SyviVia.frConsulta
             this.dtItens.DataSource = this.SQL.Tabelas("SELECT idtipo_entidade as 'CODIGO', descricao as 'DESCRICAO' FROM _tipo_entidade" +
             " WHERE idtipo_entidade = '" + filtro + "' OR descricao LIKE '%" + filtro + "%'");
         }
-        private void txtFiltro_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtFiltro_TextChanged(object sender, EventArgs e)
         {
             try
             {
                 this.cListagemFiltro();
             }
-            catch (Exception) { }
+            catch (Exception except)
+            {
+                MessageBox.Show("Impossível realizar essa operação: " + except.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void dtItens_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
