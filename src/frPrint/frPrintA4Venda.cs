@@ -31,8 +31,8 @@ namespace SyviVia.frPrint
             String taxaIva = "", TotalIncidencia = "", incidencia = "", motivoIsencao = " ", t_motivo = " ",taxaVar = "";
             double TotalIncidenciaMont = 0;
             
-            // A failure anywhere in this block is ignored; the lists keep what was built so far
-            // and the report is still shown.
+            // A failure anywhere in this block is shown, and the report is not rendered with
+            // missing tax figures.
             try
             {
                 DataTable dt = new DataTable();
@@ -69,7 +69,11 @@ namespace SyviVia.frPrint
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception except)
+            {
+                MessageBox.Show("Impossível calcular os impostos do documento: " + except.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
 
             rp[1] = new ReportParameter("taxa_vendas", taxaIva);
             rp[2] = new ReportParameter("taxa_id", taxaVar);

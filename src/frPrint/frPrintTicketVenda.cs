@@ -53,7 +53,12 @@ namespace SyviVia.frPrint
                     TotalIncidencia = TotalIncidencia + SQL.fMudarVirgula((Convert.ToDouble(SQL.fMudarVirgula(SQL.Dados("SELECT percentagem FROM _taxa WHERE idtaxa = '" + item["idtaxa"] + "'"))) / 100 * TotalIncidenciaMont).ToString("F")) + "\n";
                 }
             }
-            catch (Exception) { }
+            catch (Exception except)
+            {
+                // no ticket is printed with missing tax figures: zero copies
+                MessageBox.Show("Impossível calcular os impostos do documento: " + except.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                num_impresso = 0;
+            }
 
             rp[1] = new ReportParameter("taxa_vendas", taxaIva);
             rp[2] = new ReportParameter("taxa_id", taxaVar);
