@@ -730,9 +730,8 @@ namespace SyviVia.frConsulta
 
         private void txtFiltro_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 13 is the carriage return sent by the Enter key, so the search runs on Enter rather
-            // than on every keystroke.
-            if (e.KeyChar == 13)
+            // The search runs on Enter rather than on every keystroke.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 try
                 {

@@ -1193,7 +1193,7 @@ namespace SyviVia.frPreencimento
 
         private void nDocumento_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 verificadorDocumento();
             }

@@ -1034,7 +1034,7 @@ namespace SyviVia.frPreencimento
 
         private void nIdentificador_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 try
                 {
