@@ -129,14 +129,14 @@ namespace SyviVia.Ficheiro
             writer.WriteStartElement("MasterFiles");
             //Consultar os fornecedores da Entidade
             DT = sqlComando.Tabelas("SELECT * FROM _entidade e INNER JOIN _tipo_nif tn ON e.idtipo_nif = tn.idtipo_nif WHERE e.idempresa = '" + SQLcomando.idEmpresa + "' AND (e.idtipo_entidade = '2' OR e.tipo_alterna = 'Fornecedor') ORDER BY e.nif ASC");
-            string qtd;
-            qtd = "";
+            string nifAnterior;
+            nifAnterior = "";
             // Duplicate suppression depends on the ORDER BY nif above. Equal NIFs arrive next to
             // each other, so only the first row of each run is written. Without that ordering the
             // same supplier could appear more than once.
             foreach (DataRow dr in DT.Rows)
             {
-                if (dr["nif"].ToString() != qtd)
+                if (dr["nif"].ToString() != nifAnterior)
                 {
                     writer.WriteStartElement("Supplier");
                     writer.WriteElementString("SupplierID", dr["nif"].ToString());
@@ -153,9 +153,9 @@ namespace SyviVia.Ficheiro
 
                     writer.WriteElementString("SelfBillingIndicator", "0");
                     writer.WriteEndElement();
-                    // qtd remembers the last NIF written; despite its name it is not a quantity.
-                    // It starts empty, so a supplier whose NIF is itself empty is never written.
-                    qtd = dr["nif"].ToString();
+                    // nifAnterior is the last NIF written. It starts empty, so a supplier whose NIF is
+                    // itself empty is never written.
+                    nifAnterior = dr["nif"].ToString();
                 }
             }
             //Artigos
@@ -304,13 +304,13 @@ namespace SyviVia.Ficheiro
             writer.WriteStartElement("MasterFiles");
             //Consultar os clientes da Entidade
             DT = sqlComando.Tabelas("SELECT * FROM _entidade e INNER JOIN _tipo_nif tn ON e.idtipo_nif = tn.idtipo_nif WHERE e.idempresa = '" + SQLcomando.idEmpresa + "' AND (e.idtipo_entidade = '1' OR e.tipo_alterna = 'Cliente') ORDER BY e.nif ASC");
-            string qtd;
-            qtd = "";
+            string nifAnterior;
+            nifAnterior = "";
             // Customers are deduplicated by NIF, which relies on the ORDER BY nif. Only the first
             // row of each NIF writes a Customer.
             foreach (DataRow dr in DT.Rows)
             {
-                if (dr["nif"].ToString() != qtd)
+                if (dr["nif"].ToString() != nifAnterior)
                 {
                     writer.WriteStartElement("Customer");
                     writer.WriteElementString("CustomerID", dr["nif"].ToString());
@@ -335,7 +335,7 @@ namespace SyviVia.Ficheiro
 
                     writer.WriteElementString("SelfBillingIndicator", "0");
                     writer.WriteEndElement();
-                    qtd = dr["nif"].ToString();
+                    nifAnterior = dr["nif"].ToString();
                 }
             }
             //Artigos

@@ -782,8 +782,8 @@ namespace SyviVia.frPreencimento
         private void btnSearchCliente_Click(object sender, EventArgs e)
         {
             frListEntidade.vTipo = vProcesso ?? "";
-            frListEntidade conNif = new frListEntidade();
-            conNif.ShowDialog();
+            frListEntidade conEntidade = new frListEntidade();
+            conEntidade.ShowDialog();
             if (SyviVia.frSQL.SQLcomando.idEntidade != 0) // evitar erros
             {
                 cCarregarEntidade();
@@ -812,8 +812,8 @@ namespace SyviVia.frPreencimento
         {
             try
             {
-                frListUsuario conNif = new frListUsuario();
-                conNif.ShowDialog();
+                frListUsuario conUsuario = new frListUsuario();
+                conUsuario.ShowDialog();
                 if (SQLcomando.idProcess != 0)
                 {
                     userProcess(SQLcomando.idProcess);
@@ -909,8 +909,8 @@ namespace SyviVia.frPreencimento
         {
             SQLcomando.idSelected = 0;
             frListProduto.varArmazem = cmbArmazem.SelectedValue.ToString();
-            frListProduto conArt4 = new frListProduto();
-            conArt4.ShowDialog();
+            frListProduto conArt = new frListProduto();
+            conArt.ShowDialog();
             if (SQLcomando.idSelected != 0)
             {
                 addCarrinho();
@@ -922,8 +922,8 @@ namespace SyviVia.frPreencimento
         {
             SQLcomando.idSelected = 0;
             frListProduto.varArmazem = cmbArmazem.SelectedValue.ToString();
-            frListProduto conArt4 = new frListProduto();
-            conArt4.ShowDialog();
+            frListProduto conArt = new frListProduto();
+            conArt.ShowDialog();
             if (SQLcomando.idSelected != 0)
             {
                 addCarrinho();

@@ -85,7 +85,7 @@ namespace SyviVia.frPreencimento
 
         private void addCarrinho()
         {
-            bool bol = true;
+            bool inserir = true;
 
             if (frSQL.SQLcomando.idSelected != 0)
             {
@@ -103,12 +103,12 @@ namespace SyviVia.frPreencimento
 
                             dtCarrinho.Rows[x].Cells[2].Value = Convert.ToDecimal(frSQL.SQLcomando.varQTD.ToString("F"));
 
-                            bol = false;
+                            inserir = false;
                         }
                     }
                 }
 
-                if (bol)
+                if (inserir)
                 {
                     dtCarrinho.Rows.Add(
                         frSQL.SQLcomando.idSelected,

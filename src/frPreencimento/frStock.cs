@@ -581,8 +581,8 @@ namespace SyviVia.frPreencimento
         {
             try
             {
-                frListUsuario frListUsuario = new frListUsuario();
-                frListUsuario.ShowDialog();
+                frListUsuario conUsuario = new frListUsuario();
+                conUsuario.ShowDialog();
                 if (SQLcomando.idProcess != 0)
                 {
                     userProcess(SQLcomando.idProcess);
