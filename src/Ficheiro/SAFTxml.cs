@@ -206,7 +206,7 @@ namespace SyviVia.Ficheiro
                     // query below, idtipo_documento '2' for purchases. The count has no joins, so
                     // it can differ from the rows written when a join below drops a document. Any
                     // failure reports 0 entries rather than stopping the export.
-                    nrEntry = Convert.ToInt32(sqlComando.Linhas("SELECT * FROM _invoice WHERE (tipo = 'FR' OR tipo = 'FT' OR tipo = 'ND' OR tipo = 'NC') AND (data_venda between '" + data1 + "' and '" + data2 + "') AND idempresa = '" + SQLcomando.idEmpresa + "' AND idtipo_documento = '2'"));
+                    nrEntry = sqlComando.Linhas("SELECT * FROM _invoice WHERE (tipo = 'FR' OR tipo = 'FT' OR tipo = 'ND' OR tipo = 'NC') AND (data_venda between '" + data1 + "' and '" + data2 + "') AND idempresa = '" + SQLcomando.idEmpresa + "' AND idtipo_documento = '2'");
                 }
                 catch (Exception)
                 {
@@ -385,7 +385,7 @@ namespace SyviVia.Ficheiro
                     // Counts every document of the four types in the range, whatever its estado.
                     // TotalDebit and TotalCredit below leave out estado 'A', so the count and the
                     // totals cover different sets when annulled documents exist.
-                    nrEntry = Convert.ToInt32(sqlComando.Linhas("SELECT * FROM _invoice WHERE (tipo = 'FR' OR tipo = 'FT' OR tipo = 'ND' OR tipo = 'NC') AND (data_venda between '" + data1 + "' and '" + data2 + "') AND idempresa = '" + SQLcomando.idEmpresa + "' AND idtipo_documento = '1'"));
+                    nrEntry = sqlComando.Linhas("SELECT * FROM _invoice WHERE (tipo = 'FR' OR tipo = 'FT' OR tipo = 'ND' OR tipo = 'NC') AND (data_venda between '" + data1 + "' and '" + data2 + "') AND idempresa = '" + SQLcomando.idEmpresa + "' AND idtipo_documento = '1'");
                 }
                 catch (Exception)
                 {
@@ -839,7 +839,7 @@ namespace SyviVia.Ficheiro
                 {
                     // Counts joined invoice-item rows, so this is the number of guide lines, not
                     // guides, of this company's sales guides, as the guide queries below list them.
-                    nrEntry = Convert.ToInt32(sqlComando.Linhas("SELECT * FROM _invoice v INNER JOIN _itens_invoice ite ON v.idinvoice = ite.idvenda WHERE (v.tipo = 'GR' OR v.tipo = 'GT') AND v.estado != 'A' AND (v.data_venda between '" + data1 + "' AND '" + data2 + "') AND v.idempresa = '" + SQLcomando.idEmpresa + "' AND v.idtipo_documento = '1'"));
+                    nrEntry = sqlComando.Linhas("SELECT * FROM _invoice v INNER JOIN _itens_invoice ite ON v.idinvoice = ite.idvenda WHERE (v.tipo = 'GR' OR v.tipo = 'GT') AND v.estado != 'A' AND (v.data_venda between '" + data1 + "' AND '" + data2 + "') AND v.idempresa = '" + SQLcomando.idEmpresa + "' AND v.idtipo_documento = '1'");
                 }
                 catch (Exception)
                 {
@@ -1063,7 +1063,7 @@ namespace SyviVia.Ficheiro
                 try
                 {
                     // The proforma count and totals keep to this company's sales documents, as the list below does.
-                    nrEntry = Convert.ToInt32(sqlComando.Linhas("SELECT * FROM _invoice WHERE tipo = 'PP' AND (data_venda between '" + data1 + "' AND '" + data2 + "') AND idempresa = '" + SQLcomando.idEmpresa + "' AND idtipo_documento = '1'"));
+                    nrEntry = sqlComando.Linhas("SELECT * FROM _invoice WHERE tipo = 'PP' AND (data_venda between '" + data1 + "' AND '" + data2 + "') AND idempresa = '" + SQLcomando.idEmpresa + "' AND idtipo_documento = '1'");
                 }
                 catch (Exception)
                 {
@@ -1184,7 +1184,7 @@ namespace SyviVia.Ficheiro
                     {
                         // The receipt count has no estado filter, while the totals skip estado 'A';
                         // both keep to this company's sales receipts, as the list does.
-                        nrEntry = Convert.ToInt32(sqlComando.Linhas("SELECT * FROM _invoice WHERE tipo = 'RG' AND (data_venda between '" + data1 + "' AND '" + data2 + "') AND idempresa = '" + SQLcomando.idEmpresa + "' AND idtipo_documento = '1'"));
+                        nrEntry = sqlComando.Linhas("SELECT * FROM _invoice WHERE tipo = 'RG' AND (data_venda between '" + data1 + "' AND '" + data2 + "') AND idempresa = '" + SQLcomando.idEmpresa + "' AND idtipo_documento = '1'");
                     }
                     catch (Exception)
                     {

@@ -440,10 +440,6 @@ namespace SyviVia.frPreencimento
             vMaximoReferenciaLG += 1;
             var data_venda = DateTime.Now.Date.ToString("yyyy-MM-dd");
             var hora_venda = DateTime.Now.ToLongTimeString();
-            if (!nDescontoGlobal.Value.Equals("")) // descontoGlobalVerificacao
-            {
-                Convert.ToDecimal(nDescontoGlobal.Value);
-            }
 
             // linhaHash e HashControl
             var lastHash = "0"; // lastHash = serie hash
@@ -795,12 +791,12 @@ namespace SyviVia.frPreencimento
         {
             try // validar prazo de vencimento pagamento a pagamento
             {
-                if (cmbPagamento.Text.ToString() == "Pronto Pagamento") { dtVencimento.Value = DateTime.Now.Date; }
-                if (cmbPagamento.Text.ToString() == "Pagamento 15 Dias") { dtVencimento.Value = DateTime.Now.Date.AddDays(15); }
-                if (cmbPagamento.Text.ToString() == "Pagamento 30 Dias") { dtVencimento.Value = DateTime.Now.Date.AddDays(30); }
-                if (cmbPagamento.Text.ToString() == "Pagamento 60 Dias") { dtVencimento.Value = DateTime.Now.Date.AddDays(60); }
-                if (cmbPagamento.Text.ToString() == "Pagamento 90 Dias") { dtVencimento.Value = DateTime.Now.Date.AddDays(90); }
-                if (cmbPagamento.Text.ToString() == "Pagamento 120 Dias") { dtVencimento.Value = DateTime.Now.Date.AddDays(120); }
+                if (cmbPagamento.Text == "Pronto Pagamento") { dtVencimento.Value = DateTime.Now.Date; }
+                if (cmbPagamento.Text == "Pagamento 15 Dias") { dtVencimento.Value = DateTime.Now.Date.AddDays(15); }
+                if (cmbPagamento.Text == "Pagamento 30 Dias") { dtVencimento.Value = DateTime.Now.Date.AddDays(30); }
+                if (cmbPagamento.Text == "Pagamento 60 Dias") { dtVencimento.Value = DateTime.Now.Date.AddDays(60); }
+                if (cmbPagamento.Text == "Pagamento 90 Dias") { dtVencimento.Value = DateTime.Now.Date.AddDays(90); }
+                if (cmbPagamento.Text == "Pagamento 120 Dias") { dtVencimento.Value = DateTime.Now.Date.AddDays(120); }
             }
             catch (Exception)
             {
@@ -875,8 +871,7 @@ namespace SyviVia.frPreencimento
                         {
                             SQLcomando.varPreco = Convert.ToDecimal(dtCarrinho.Rows[i].Cells[3].Value);
                             decimal varQTD = Convert.ToDecimal(dtCarrinho.Rows[i].Cells[2].Value.ToString());
-                            var quanTotal = SQLcomando.varQTD + varQTD;
-                            SQLcomando.varQTD = quanTotal;
+                            SQLcomando.varQTD += varQTD;
                             if (!SQLcomando.varGestao.Equals("0"))
                             {
                                 SQLcomando.varSubTotal = SQLcomando.varPreco * SQLcomando.varQTD;
@@ -899,7 +894,7 @@ namespace SyviVia.frPreencimento
                 if (inserir == true)
                 {
                     SQLcomando.varSubTotal = SQLcomando.varPreco * SQLcomando.varQTD;
-                    var index = this.dtCarrinho.Rows.Add(new object[] { SQLcomando.idSelected, SQLcomando.varDescricao, SQLcomando.varQTD, Convert.ToDecimal(SQLcomando.varPreco.ToString("F")), 0, SQLcomando.iva_descricao, Convert.ToDecimal(SQLcomando.varSubTotal.ToString("F")) });
+                    this.dtCarrinho.Rows.Add(new object[] { SQLcomando.idSelected, SQLcomando.varDescricao, SQLcomando.varQTD, Convert.ToDecimal(SQLcomando.varPreco.ToString("F")), 0, SQLcomando.iva_descricao, Convert.ToDecimal(SQLcomando.varSubTotal.ToString("F")) });
                 }
                 this.calculaTotal();
             }
@@ -974,7 +969,7 @@ namespace SyviVia.frPreencimento
 
                     if (SQL.Dados("SELECT codigo FROM _artigo WHERE idartigo = '" + sqlTexto(dtCarrinho.Rows[i].Cells[0].Value.ToString()) + "'") == "S")
                     {
-                        varRetencao = varRetencao + Convert.ToDecimal(dtCarrinho.Rows[i].Cells[6].Value.ToString()) * Convert.ToDecimal(0.065);
+                        varRetencao = varRetencao + Convert.ToDecimal(dtCarrinho.Rows[i].Cells[6].Value.ToString()) * 0.065m;
                     }
                 }
             }

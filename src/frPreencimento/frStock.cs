@@ -732,7 +732,7 @@ namespace SyviVia.frPreencimento
                     }
                     else
                     {
-                        SQLcomando.varQTD = Convert.ToDecimal(0);
+                        SQLcomando.varQTD = 0;
                         addCarrinho();
                     }
 
@@ -787,7 +787,7 @@ namespace SyviVia.frPreencimento
                     }
                     else
                     {
-                        SQLcomando.varQTD = Convert.ToDecimal(0);
+                        SQLcomando.varQTD = 0;
                         addCarrinho();
                     }
                     
@@ -844,7 +844,7 @@ namespace SyviVia.frPreencimento
                     ////Retenção em fonte
                     if (SQL.Dados("SELECT codigo FROM _artigo WHERE idartigo = '" + MySqlHelper.EscapeString(dtCarrinho.Rows[i].Cells[0].Value.ToString()) + "'") == "S")
                     {
-                        varRetencao = varRetencao + (Convert.ToDecimal(dtCarrinho.Rows[i].Cells[6].Value.ToString()) * Convert.ToDecimal(0.065));
+                        varRetencao = varRetencao + (Convert.ToDecimal(dtCarrinho.Rows[i].Cells[6].Value.ToString()) * 0.065m);
                     }
                 }
             }

@@ -104,9 +104,8 @@ namespace SyviVia.frPreencimento
 		{
 			DataTable dataTable = new DataTable();
 			dataTable = this.SQL.Tabelas("SELECT a.idusuario AS 'CODIGO', a.nome AS 'NOME', ac.descricao AS 'NIVEL DE ACESSO', a.endereco AS 'ENDERECO', a.nif AS 'CONTRIBUINTE', a.telefone AS 'TELEFONE GERAL', a.email AS 'E-MAIL GERAL', a.usuario, tn.descricao AS 'TNIF', s.descricao AS 'ESTADO' FROM _usuario a INNER JOIN _status s ON a.idstatus = s.idstatus INNER JOIN _acesso ac ON a.idacesso = ac.idacesso INNER JOIN _tipo_nif tn ON a.idtipo_nif = tn.idtipo_nif WHERE a.idempresa = '" + SQLcomando.idEmpresa + "' AND a.idusuario = '" + frUsuarioDados.idSeleted + "'");
-			foreach (object obj in dataTable.Rows)
+			foreach (DataRow dataRow in dataTable.Rows)
 			{
-				DataRow dataRow = (DataRow)obj;
 				this.txtReferencia.Text = dataRow["CODIGO"].ToString();
 				this.txtNome.Text = dataRow["NOME"].ToString();
 				this.txtNIF.Text = dataRow["CONTRIBUINTE"].ToString();

@@ -116,7 +116,7 @@ namespace SyviVia.frPrint
 
             p[8] = new ReportParameter("TotalSemImposto", SQL.fMudarVirgula(SQL.Dados("select liquido from _invoice where idinvoice = '" + idvenda + "' AND idempresa = '" + SQLcomando.idEmpresa + "'")));
 
-            string caminho = AppDomain.CurrentDomain.BaseDirectory.ToString() + "imags/logo/" + SQL.Dados("select logotipo from _empresa where idempresa = '" + SQLcomando.idEmpresa + "'");
+            string caminho = AppDomain.CurrentDomain.BaseDirectory + "imags/logo/" + SQL.Dados("select logotipo from _empresa where idempresa = '" + SQLcomando.idEmpresa + "'");
             p[9] = new ReportParameter("caminho", caminho);
 
             string vp, vs;

@@ -34,7 +34,7 @@ namespace SyviVia.frPrint
 
             p[0] = new ReportParameter("via_factura", viafactura);
 
-            string caminho = AppDomain.CurrentDomain.BaseDirectory.ToString() + "imags/logo/" + SQL.Dados("select logotipo from _empresa where idempresa = '" + SQLcomando.idEmpresa + "'");
+            string caminho = AppDomain.CurrentDomain.BaseDirectory + "imags/logo/" + SQL.Dados("select logotipo from _empresa where idempresa = '" + SQLcomando.idEmpresa + "'");
             p[1] = new ReportParameter("caminho", caminho);
 
             this.rpA4.LocalReport.SetParameters(p);

@@ -39,7 +39,7 @@ namespace SyviVia.frPrint
             // The net total is read from the stock document, limited to the current company.
             p[1] = new ReportParameter("TotalSemImposto", SQL.fMudarVirgula(SQL.Dados("select liquido from _stockactual where idstockactual = '" + idvenda + "' AND idempresa = '" + SQLcomando.idEmpresa + "'")));
 
-            string caminho = AppDomain.CurrentDomain.BaseDirectory.ToString() + "imags/logo/" + SQL.Dados("select logotipo from _empresa where idempresa = '" + SQLcomando.idEmpresa + "'");
+            string caminho = AppDomain.CurrentDomain.BaseDirectory + "imags/logo/" + SQL.Dados("select logotipo from _empresa where idempresa = '" + SQLcomando.idEmpresa + "'");
             p[2] = new ReportParameter("caminho", caminho);
 
             string vp, vs;

@@ -92,7 +92,7 @@ namespace SyviVia.frPrint
             rp[7] = new ReportParameter("hash", vHash + " - ");
 
             rp[8] = new ReportParameter("TotalSemImposto", SQL.fMudarVirgula(SQL.Dados("select liquido from _invoice where idinvoice = '" + idvenda + "' AND idempresa = '" + SQLcomando.idEmpresa + "'")));
-            string path = System.AppDomain.CurrentDomain.BaseDirectory.ToString() + "imags/logo/" + SQL.Dados("select logotipo from _empresa where idempresa = '"+SQLcomando.idEmpresa+"'");
+            string path = System.AppDomain.CurrentDomain.BaseDirectory + "imags/logo/" + SQL.Dados("select logotipo from _empresa where idempresa = '"+SQLcomando.idEmpresa+"'");
             rp[9] = new ReportParameter("caminho", path);
             String vproduto = SQL.Dados("select sum(subtotalItem) from v_invoice where idinvoice = '" + idvenda + "' AND codproduto = 'P'");
             String vservico = SQL.Dados("select sum(subtotalItem) from v_invoice where idinvoice = '" + idvenda + "' AND codproduto = 'S'");

@@ -74,7 +74,7 @@ namespace SyviVia.frPrint
 
             vHash = Y + I + A + E;
             rp[5] = new ReportParameter("hash", vHash + " - ");
-            String path = System.AppDomain.CurrentDomain.BaseDirectory.ToString() + "imags/logo/" + SQL.Dados("select logotipo from _empresa where idempresa = '" + SQLcomando.idEmpresa + "'");
+            String path = System.AppDomain.CurrentDomain.BaseDirectory + "imags/logo/" + SQL.Dados("select logotipo from _empresa where idempresa = '" + SQLcomando.idEmpresa + "'");
             rp[6] = new ReportParameter("caminho", path);
             this.rpTicket.LocalReport.SetParameters(rp);
 

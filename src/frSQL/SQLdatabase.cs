@@ -35,7 +35,7 @@ namespace SyviVia.frSQL
         /// Resolved against the application's base directory rather than the working directory, so
         /// the file is found however the program is launched.
         /// </summary>
-        public string arConfig = AppDomain.CurrentDomain.BaseDirectory.ToString()+"config.txt";
+        public string arConfig = AppDomain.CurrentDomain.BaseDirectory+"config.txt";
 
         /// <summary>
         /// Builds the connection string with no database name. Commands therefore start at server
@@ -1029,11 +1029,8 @@ namespace SyviVia.frSQL
                 AbrirConexao();
                 this.Comando = new MySqlCommand(SQL, conexao);
                 // ExecuteScalar reads the first column of the first row, which for SHOW DATABASES
-                // is the schema name.
-                string str = Convert.ToString(Comando.ExecuteScalar());
-                // The value is computed before the finally block closes the connection, so closing
-                // it does not affect what is returned.
-                return str;
+                // is the schema name. It is read before the finally block closes the connection.
+                return Convert.ToString(Comando.ExecuteScalar());
             }
             catch (Exception e) { throw e; }
             finally
