@@ -846,18 +846,18 @@ namespace SyviVia.Ficheiro
                     nrEntry = 0;
                 }
                 writer.WriteElementString("NumberOfMovementLines", nrEntry + "");
+                decimal vQuantidade;
                 try
                 {
                     // TotalQuantityIssued is the sum of item quantities across non-annulled GR and
-                    // GT guides in the range. vDebito is reused here to hold a quantity, not an
-                    // amount.
-                    vDebito = Convert.ToDecimal(sqlComando.Dados("SELECT SUM(ite.qtd) FROM _invoice v INNER JOIN _itens_invoice ite ON v.idinvoice = ite.idvenda WHERE (v.tipo = 'GR' OR v.tipo = 'GT') AND v.estado != 'A' AND (v.data_venda between '" + data1 + "' AND '" + data2 + "') AND v.idempresa = '" + SQLcomando.idEmpresa + "' AND v.idtipo_documento = '1'"));
+                    // GT guides in the range.
+                    vQuantidade = Convert.ToDecimal(sqlComando.Dados("SELECT SUM(ite.qtd) FROM _invoice v INNER JOIN _itens_invoice ite ON v.idinvoice = ite.idvenda WHERE (v.tipo = 'GR' OR v.tipo = 'GT') AND v.estado != 'A' AND (v.data_venda between '" + data1 + "' AND '" + data2 + "') AND v.idempresa = '" + SQLcomando.idEmpresa + "' AND v.idtipo_documento = '1'"));
                 }
                 catch (Exception)
                 {
-                    vDebito = 0;
+                    vQuantidade = 0;
                 }
-                writer.WriteElementString("TotalQuantityIssued", fMudarPonto(vDebito.ToString()) ?? "");
+                writer.WriteElementString("TotalQuantityIssued", fMudarPonto(vQuantidade.ToString()) ?? "");
                 //Guia Rermessa
                 DT = sqlComando.Tabelas("SELECT v.idinvoice, v.identificador, v.tipo, v.codigo, v.serie, v.ref_idinvoice, v.ref_identificador, v.ref_tipo, v.ref_codigo, v.ref_serie, v.estado, v.origem, v.bruto, v.desconto, v.descontoLinha, v.liquido, v.imposto, v.retencao, v.valor_entregue, v.total_geral, v.troco, v.data_venda, v.hora_venda, v.hash, v.hashControl, v.idcliente, v.motivo, cli.nome, cli.nif as 'nif_cli', tn.descricao as 'TIPONIF', ev.data, ev.hora, ev.idusuario as 'userid', u.nome as 'usuarioNome', cd.matricula, cd.cendereco, cd.cprocinvia, cd.cmunicipio, cd.cdata, cd.dendereco, cd.dprocinvia, cd.dmunicipio, cd.ddata FROM _invoice v "
                 + "INNER JOIN _estado_invoice ev ON v.idinvoice = ev.idinvoice "
@@ -867,7 +867,7 @@ namespace SyviVia.Ficheiro
                 + "INNER JOIN _carga_descarga cd ON v.idinvoice = cd.idvenda "
                 + "WHERE v.tipo = 'GR' AND v.data_venda between '" + data1 + "' AND '" + data2 + "' AND v.idempresa = '" + SQLcomando.idEmpresa + "' AND v.idtipo_documento = '1' "
                 + " ORDER BY v.idinvoice ASC");
-                DateTime vData;
+                DateTime descargaData;
                 DateTime saidaData;
                 foreach (DataRow dr in DT.Rows)
                 {
@@ -891,9 +891,9 @@ namespace SyviVia.Ficheiro
                     writer.WriteElementString("SourceID", dr["userid"].ToString());
                     // ddata, the unloading date, is parsed with the current culture. A null column
                     // becomes "" and throws FormatException here.
-                    vData = Convert.ToDateTime(dr["ddata"].ToString());
+                    descargaData = Convert.ToDateTime(dr["ddata"].ToString());
                     writer.WriteStartElement("ShipTo");
-                    writer.WriteElementString("DeliveryDate", vData.Date.ToString("yyyy-MM-dd"));
+                    writer.WriteElementString("DeliveryDate", descargaData.Date.ToString("yyyy-MM-dd"));
                         //Dados do Destino
                         writer.WriteStartElement("Address");
                         writer.WriteElementString("AddressDetail", dr["dendereco"].ToString());
@@ -916,7 +916,7 @@ namespace SyviVia.Ficheiro
                     // MovementEndTime comes from the unloading date and MovementStartTime from the
                     // loading date. TimeOfDay renders as hh:mm:ss, so 14:05 becomes "2024-style
                     // date" + "T14:05:00".
-                    writer.WriteElementString("MovementEndTime", vData.Date.ToString("yyyy-MM-dd") + "T" + vData.TimeOfDay.ToString());
+                    writer.WriteElementString("MovementEndTime", descargaData.Date.ToString("yyyy-MM-dd") + "T" + descargaData.TimeOfDay.ToString());
                     writer.WriteElementString("MovementStartTime", saidaData.Date.ToString("yyyy-MM-dd") + "T" + saidaData.TimeOfDay.ToString());
                     //Linha
                     DataTable itens = new DataTable();
@@ -990,9 +990,9 @@ namespace SyviVia.Ficheiro
                     writer.WriteElementString("SystemEntryDate", dr["data_venda"].ToString() + "T" + dr["hora_venda"].ToString());
                     writer.WriteElementString("CustomerID", dr["nif_cli"].ToString());
                     writer.WriteElementString("SourceID", dr["userid"].ToString());
-                    vData = Convert.ToDateTime(dr["ddata"].ToString());
+                    descargaData = Convert.ToDateTime(dr["ddata"].ToString());
                     writer.WriteStartElement("ShipTo");
-                    writer.WriteElementString("DeliveryDate", vData.Date.ToString("yyyy-MM-dd"));
+                    writer.WriteElementString("DeliveryDate", descargaData.Date.ToString("yyyy-MM-dd"));
                         //Dados do Destino
                         writer.WriteStartElement("Address");
                         writer.WriteElementString("AddressDetail", dr["dendereco"].ToString());
@@ -1010,7 +1010,7 @@ namespace SyviVia.Ficheiro
                         writer.WriteElementString("Country", pais);
                         writer.WriteEndElement();
                     writer.WriteEndElement();
-                    writer.WriteElementString("MovementEndTime", vData.Date.ToString("yyyy-MM-dd") + "T" + vData.TimeOfDay.ToString());
+                    writer.WriteElementString("MovementEndTime", descargaData.Date.ToString("yyyy-MM-dd") + "T" + descargaData.TimeOfDay.ToString());
                     writer.WriteElementString("MovementStartTime", saidaData.Date.ToString("yyyy-MM-dd") + "T" + saidaData.TimeOfDay.ToString());
                     //Linha
                     DataTable itens = new DataTable();
