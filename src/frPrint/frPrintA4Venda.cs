@@ -28,7 +28,7 @@ namespace SyviVia.frPrint
         {
             ReportParameter[] rp = new ReportParameter[12];
             rp[0] = new ReportParameter("via_factura", viafactura);
-            String taxaIva = "", TotalIncidencia = "", incidencia = "", motivoIsencao = " ", t_motivo = " ",taxaVar = "";
+            String taxaIva = "", taxaTotal = "", incidencia = "", motivoIsencao = " ", t_motivo = " ",taxaVar = "";
             double TotalIncidenciaMont = 0;
             
             // A failure anywhere in this block is shown, and the report is not rendered with
@@ -58,7 +58,7 @@ namespace SyviVia.frPrint
                     
                     // The tax amount is rate / 100 × base: a rate of 23 on a base of 200.00 gives
                     // 46.00.
-                    TotalIncidencia = TotalIncidencia + SQL.fMudarVirgula((Convert.ToDouble(SQL.fMudarVirgula(SQL.Dados("SELECT percentagem FROM _taxa WHERE idtaxa = '" + item["idtaxa"] + "'"))) / 100 * TotalIncidenciaMont).ToString("F")) + "\n";
+                    taxaTotal = taxaTotal + SQL.fMudarVirgula((Convert.ToDouble(SQL.fMudarVirgula(SQL.Dados("SELECT percentagem FROM _taxa WHERE idtaxa = '" + item["idtaxa"] + "'"))) / 100 * TotalIncidenciaMont).ToString("F")) + "\n";
                     
                     // The rate text must match exactly. t_motivo is replaced, not appended, so
                     // with several zero rates only the last reason shows.
@@ -80,7 +80,7 @@ namespace SyviVia.frPrint
             rp[3] = new ReportParameter("taxa_motivo", motivoIsencao);
             rp[4] = new ReportParameter("t_motivo", t_motivo);
             rp[5] = new ReportParameter("taxa_incidencia", incidencia);
-            rp[6] = new ReportParameter("taxa_Total", TotalIncidencia);
+            rp[6] = new ReportParameter("taxa_Total", taxaTotal);
             // Takes the hash characters at positions 0, 10, 20 and 30. A hash shorter than 31
             // characters throws here, outside the try.
             String Y = SQL.Dados("select hash from _invoice where idinvoice = '" + idvenda + "' AND idempresa = '" + SQLcomando.idEmpresa + "'").Substring(0, 1);

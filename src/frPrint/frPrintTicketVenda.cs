@@ -28,7 +28,7 @@ namespace SyviVia.frPrint
             // and no product or service total.
             ReportParameter[] rp = new ReportParameter[7];
             rp[0] = new ReportParameter("via_factura", viafactura);
-            String taxaIva = "", TotalIncidencia = "", incidencia = "", taxaVar = "";
+            String taxaIva = "", taxaTotal = "", incidencia = "", taxaVar = "";
             double TotalIncidenciaMont = 0;
             try
             {
@@ -50,7 +50,7 @@ namespace SyviVia.frPrint
                     incidencia = incidencia + (Convert.ToDouble(SQL.fMudarVirgula(SQL.Dados("SELECT SUM(iv.venda * iv.qtd) from _invoice v INNER JOIN _itens_invoice iv ON v.idinvoice = iv.idvenda INNER JOIN _taxa t ON iv.idtaxa = t.idtaxa where v.idinvoice = '" + idvenda + "' AND iv.idtaxa = '" + item["idtaxa"] + "'")))).ToString("F") + "\n";
                     TotalIncidenciaMont = Convert.ToDouble(SQL.fMudarVirgula(SQL.Dados("SELECT SUM(iv.venda * iv.qtd) from _invoice v INNER JOIN _itens_invoice iv ON v.idinvoice = iv.idvenda INNER JOIN _taxa t ON iv.idtaxa = t.idtaxa where v.idinvoice = '" + idvenda + "' AND iv.idtaxa = '" + item["idtaxa"] + "'")));
 
-                    TotalIncidencia = TotalIncidencia + SQL.fMudarVirgula((Convert.ToDouble(SQL.fMudarVirgula(SQL.Dados("SELECT percentagem FROM _taxa WHERE idtaxa = '" + item["idtaxa"] + "'"))) / 100 * TotalIncidenciaMont).ToString("F")) + "\n";
+                    taxaTotal = taxaTotal + SQL.fMudarVirgula((Convert.ToDouble(SQL.fMudarVirgula(SQL.Dados("SELECT percentagem FROM _taxa WHERE idtaxa = '" + item["idtaxa"] + "'"))) / 100 * TotalIncidenciaMont).ToString("F")) + "\n";
                 }
             }
             catch (Exception except)
@@ -63,7 +63,7 @@ namespace SyviVia.frPrint
             rp[1] = new ReportParameter("taxa_vendas", taxaIva);
             rp[2] = new ReportParameter("taxa_id", taxaVar);
             rp[3] = new ReportParameter("taxa_incidencia", incidencia);
-            rp[4] = new ReportParameter("taxa_Total", TotalIncidencia);
+            rp[4] = new ReportParameter("taxa_Total", taxaTotal);
             
             // Same four hash characters as the A4 form. A hash shorter than 31 characters throws
             // in the constructor.
