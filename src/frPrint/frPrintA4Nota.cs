@@ -135,22 +135,22 @@ namespace SyviVia.frPrint
             p[10] = new ReportParameter("vproduto", vp);
             p[11] = new ReportParameter("vservico", vs);
             
-            decimal valor1 = new decimal();
-            decimal valor2 = new decimal();
-            decimal valor3 = new decimal();
+            decimal brutoReferencia;
+            decimal brutoNota;
+            decimal diferenca;
 
             
 
             // Compares this note's gross with that of the invoice it refers to. Referenced 100.00
             // and note 100.00 give 0, "Anulação"; a note of 30.00 gives 70.00, "Rectificação".
             // A note that refers to no invoice counts its reference as 0.
-            valor2 = Convert.ToDecimal(SQL.fMudarVirgula(SQL.Dados("SELECT bruto FROM _invoice WHERE idinvoice = '" + idvenda + "'")));
+            brutoNota = Convert.ToDecimal(SQL.fMudarVirgula(SQL.Dados("SELECT bruto FROM _invoice WHERE idinvoice = '" + idvenda + "'")));
             string idinvoiceRef = SQL.Dados("SELECT ref_idinvoice FROM _invoice WHERE idinvoice = '" + idvenda + "'");
-            valor1 = Convert.ToDecimal(SQL.fMudarVirgula("0" + SQL.Dados("SELECT bruto FROM _invoice WHERE idinvoice = '" + idinvoiceRef + "'")));
-            valor3 = valor1 - valor2;
+            brutoReferencia = Convert.ToDecimal(SQL.fMudarVirgula("0" + SQL.Dados("SELECT bruto FROM _invoice WHERE idinvoice = '" + idinvoiceRef + "'")));
+            diferenca = brutoReferencia - brutoNota;
 
             string anulacao;
-            if (valor3 <= 0)
+            if (diferenca <= 0)
                 anulacao = "Anulação";
             else
                 anulacao = "Rectificação";
